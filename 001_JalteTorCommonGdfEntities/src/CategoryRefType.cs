@@ -1,0 +1,27 @@
+namespace JalteTor.Common.Gdf.Entities
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Diagnostics;
+    using System.ComponentModel;
+    using System.Xml;
+    using System.Xml.Serialization;
+
+    [DesignerCategory("code")]
+    [DebuggerStepThrough]
+    [GeneratedCode("Director", "0.0.57.0")]
+    [Serializable]
+    [XmlInclude(typeof(FileplanRefType))]
+    [XmlType(Namespace="http://rep.jaltetor.net/gdf/xml/schemas/")]
+    public class CategoryRefType : BaseRefType {
+        public override string Xml {
+            get {
+                return Serializer.ToXml(this, GetType());
+            }
+        }
+
+        public static CategoryRefType FromXml(string Xml) {
+        return ((CategoryRefType)(Serializer.FromXml(Xml, typeof(CategoryRefType))));
+    }
+    }
+}

@@ -1,0 +1,26 @@
+namespace JalteTor.Common.Gdf.Entities
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Diagnostics;
+    using System.ComponentModel;
+    using System.Xml;
+    using System.Xml.Serialization;
+
+    [DesignerCategory("code")]
+    [DebuggerStepThrough]
+    [GeneratedCode("Director", "0.0.57.0")]
+    [Serializable]
+    [XmlType(Namespace="http://rep.jaltetor.net/gdf/xml/schemas/")]
+    public class UserRefType : ACLDocumentRefType {
+        public override string Xml {
+            get {
+                return Serializer.ToXml(this, GetType());
+            }
+        }
+
+        public static UserRefType FromXml(string Xml) {
+        return ((UserRefType)(Serializer.FromXml(Xml, typeof(UserRefType))));
+    }
+    }
+}
