@@ -109,7 +109,7 @@ namespace JalteTor.Common.Gdf.Entities
         /// <returns>Das rekonstruierte Objekt.</returns>
         public static object FromXml(string Xml, Type ObjType)
         {
-            XmlSerializer serializer = new XmlSerializer(ObjType);
+            XmlSerializer serializer = new XmlSerializer(ObjType, Serializer.TargetNamespace);
             StringReader reader = new StringReader(Xml);
             XmlTextReader xmlTextReader = new XmlTextReader(reader);
             xmlTextReader.XmlResolver = null;
