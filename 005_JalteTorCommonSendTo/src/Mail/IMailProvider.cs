@@ -40,6 +40,11 @@ namespace JalteTor.Common.SendTo.Mail
 		IDNameTupletType[] GetMailSummaries();
 
 		/// <summary>
+		/// Writes a mail into a file, as the platform stores it on import.
+		/// </summary>
+		void SaveMailItem(string emailID, string filePath);
+
+		/// <summary>
 		/// Deletes a mail, as after its import.
 		/// </summary>
 		void DeleteMailItem(string emailID);
