@@ -20,7 +20,8 @@ namespace JalteTor.Common.SendTo.Extensions
 		{
 			if (extension == null)
 			{
-				string location = typeof(ExtensionFactory).Assembly.Location;
+				// CodeBase, not Location: a test runner or a host may load a shadow copy from another folder.
+				string location = new Uri(typeof(ExtensionFactory).Assembly.CodeBase).LocalPath;
 				Configuration configuration = ConfigurationManager.OpenExeConfiguration(location);
 				KeyValueConfigurationElement setting = configuration.AppSettings.Settings["PlatformExtension"];
 				if (setting == null)
