@@ -15,7 +15,6 @@ using Extensibility;
 using  JalteTor.Common.Gdf.Entities;
 using JalteTor.Common.Localization;
 using JalteTor.Common.SendTo.Extensions;
-using JalteTor.Common.SendTo.Entities.RecordViewData;
 using JalteTor.Common.SendTo.Mail;
 using JalteTor.Common.SendTo.Outlook;
 using JalteTor.Common.SendTo.OfficeAddin.Forms;
@@ -1093,7 +1092,7 @@ namespace JalteTor.Common.SendTo.OfficeAddin
 
             CommunicationCodeType emailType = OutlookMailUtils.GetEmailDirection(safeMailItem);
 
-            if (emailType == CommunicationCodeType.Inward)
+            if (emailType == CommunicationCodeType.Incomming)
             {
                 if(safeMailItem.SenderName != null)
                 {
@@ -1105,7 +1104,7 @@ namespace JalteTor.Common.SendTo.OfficeAddin
                     searchName = OutlookMailUtils.GetSmtpAddress(safeMailItem.Sender);
                 }
             }
-            else if (emailType == CommunicationCodeType.Outward)
+            else if (emailType == CommunicationCodeType.Outgoing)
             {
                 Boolean messageForSingleRecipient = false;
                 Redemption.SafeRecipient receiver = null;

@@ -109,6 +109,29 @@ namespace JalteTor.Common.SendTo.OfficeAddin
 
         #endregion
 
+        /// <summary>
+        /// Wraps an explorer: listens to its events, and creates the JalteTor bar at the first of them.
+        /// </summary>
+        /// <param name="explorer">The explorer</param>
+        /// <param name="officeVersion">Version of Outlook</param>
+        /// <param name="platformExtension">Platform extension to use</param>
+        /// <param name="stringProvider">Provider of the localized texts</param>
+        public ExplorerWrapper(Outlook.Explorer explorer, System.Version officeVersion, IPlatformExtension platformExtension, IStringProvider stringProvider)
+        {
+            this.explorer = explorer;
+            this.officeVersion = officeVersion;
+            this.platformExtension = platformExtension;
+            this.stringProvider = stringProvider;
+            this.id = Guid.NewGuid();
+
+            Outlook.ExplorerEvents_10_Event explorerEvents = explorer;
+            explorerEvents.Activate += new Outlook.ExplorerEvents_10_ActivateEventHandler(explorerEvent_Activate);
+            explorerEvents.BeforeFolderSwitch += new Outlook.ExplorerEvents_10_BeforeFolderSwitchEventHandler(explorerEvent_BeforeFolderSwitch);
+            explorerEvents.FolderSwitch += new Outlook.ExplorerEvents_10_FolderSwitchEventHandler(explorerEvent_FolderSwitch);
+            explorerEvents.SelectionChange += new Outlook.ExplorerEvents_10_SelectionChangeEventHandler(explorerEvent_SelectionChange);
+            explorerEvents.Close += new Outlook.ExplorerEvents_10_CloseEventHandler(explorerEvent_Close);
+        }
+
         private void explorerEvent_Activate()
         {
             try
@@ -195,6 +218,26 @@ namespace JalteTor.Common.SendTo.OfficeAddin
             if (selectionChangeHandlers != null)
             {
                 selectionChangeHandlers(this, new EventArgs());
+            }
+        }
+
+        private void explorerEvent_Close()
+        {
+            Outlook.ExplorerEvents_10_Event explorerEvents = explorer;
+            explorerEvents.Activate -= new Outlook.ExplorerEvents_10_ActivateEventHandler(explorerEvent_Activate);
+            explorerEvents.BeforeFolderSwitch -= new Outlook.ExplorerEvents_10_BeforeFolderSwitchEventHandler(explorerEvent_BeforeFolderSwitch);
+            explorerEvents.FolderSwitch -= new Outlook.ExplorerEvents_10_FolderSwitchEventHandler(explorerEvent_FolderSwitch);
+            explorerEvents.SelectionChange -= new Outlook.ExplorerEvents_10_SelectionChangeEventHandler(explorerEvent_SelectionChange);
+            explorerEvents.Close -= new Outlook.ExplorerEvents_10_CloseEventHandler(explorerEvent_Close);
+
+            if (jalteTorBar != null)
+            {
+                jalteTorBar.OnSendToJalteTor -= jaltetorBar_OnSendToJalteTor;
+            }
+
+            if (closeHandlers != null)
+            {
+                closeHandlers(id);
             }
         }
 

@@ -484,7 +484,7 @@ namespace JalteTor.Common.SendTo.OfficeAddin.Forms
 					caption = (caption == "") ? "[" + node.Text + "]" : caption + "; [" + node.Text + "]";
 				}
 				// target groups are always add as BCC
-				type = RecipientAddressType.Bcc;
+				type = RecipientAddressType.BCC;
 				foreach( TreeNode node in targetGroupTreeView.Nodes )
 					Uncheck(node);
 				
@@ -541,13 +541,13 @@ namespace JalteTor.Common.SendTo.OfficeAddin.Forms
 				TextBox textBox = null;
 				switch (type)
 				{
-					case RecipientAddressType.To:
+					case RecipientAddressType.TO:
 						textBox = toTextBox;
 						break;
-					case RecipientAddressType.Cc:
+					case RecipientAddressType.CC:
 						textBox = ccTextBox;
 						break;
-					case RecipientAddressType.Bcc:
+					case RecipientAddressType.BCC:
 						textBox = bccTextBox;
 						break;
 					default:
@@ -771,7 +771,7 @@ namespace JalteTor.Common.SendTo.OfficeAddin.Forms
 						{
 							recipientIDs.Add(recipientData.Recipients[i].ID);
 							object[] recipient = new object[] { recipientData.Recipients[i].Name, recipientData.Recipients[i].EmailAddress,
-																	(int)RecipientAddressType.Bcc };
+																	(int)RecipientAddressType.BCC };
 							this.recipients.Add(recipient);
 						}
 					}
@@ -831,7 +831,7 @@ namespace JalteTor.Common.SendTo.OfficeAddin.Forms
 		{
 			try
 			{
-				this.AddRecipient(RecipientAddressType.To);
+				this.AddRecipient(RecipientAddressType.TO);
 			}
 			catch (Exception ex)
 			{
@@ -843,7 +843,7 @@ namespace JalteTor.Common.SendTo.OfficeAddin.Forms
 		{
 			try
 			{
-				this.AddRecipient(RecipientAddressType.Cc);
+				this.AddRecipient(RecipientAddressType.CC);
 			}
 			catch (Exception ex)
 			{
@@ -855,7 +855,7 @@ namespace JalteTor.Common.SendTo.OfficeAddin.Forms
 		{
 			try
 			{
-				this.AddRecipient(RecipientAddressType.Bcc);
+				this.AddRecipient(RecipientAddressType.BCC);
 			}
 			catch (Exception ex)
 			{
