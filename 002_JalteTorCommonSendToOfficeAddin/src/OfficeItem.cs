@@ -38,17 +38,12 @@ namespace JalteTor.Common.SendTo.OfficeAddin
         public string FullName { get { return (string)Get("FullName"); } }
 
         /// <summary>
-        /// Whether the item has no unsaved changes (PowerPoint answers with an MsoTriState, -1 for true)
+        /// Whether the item has no unsaved changes
         /// </summary>
         public bool Saved
         {
-            get { return Convert.ToInt32(Get("Saved")) != 0; }
-            set
-            {
-                object saved = value;
-                if (application.Type == OfficeApplicationType.Powerpoint) saved = value ? -1 : 0;
-                item.GetType().InvokeMember("Saved", BindingFlags.SetProperty, null, item, new object[] { saved }, culture);
-            }
+            get { return (bool)Get("Saved"); }
+            set { item.GetType().InvokeMember("Saved", BindingFlags.SetProperty, null, item, new object[] { value }, culture); }
         }
 
         /// <summary>
