@@ -42,6 +42,11 @@ namespace JalteTor.Common.SendTo.UI.WindowsApplication.Forms
 		/// </summary>
 		private string currentValue;
 		/// <summary>
+		/// The category of the node last selected; kept here because the tree may drop its
+		/// selection when the dialog closes.
+		/// </summary>
+		private CategoryViewData.CategoriesRow categoriesRow;
+		/// <summary>
 		/// Used for the form's icon when the form loads.
 		/// </summary>
 		private IPlatformExtension platformExtension;
@@ -111,6 +116,7 @@ namespace JalteTor.Common.SendTo.UI.WindowsApplication.Forms
 			this.categoryTreeView.Name = "categoryTreeView";
 			this.categoryTreeView.Size = new System.Drawing.Size(320, 250);
 			this.categoryTreeView.TabIndex = 0;
+			this.categoryTreeView.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.categoryTreeView_AfterSelect);
 			// 
 			// inheritCheckBox
 			// 
@@ -185,12 +191,7 @@ namespace JalteTor.Common.SendTo.UI.WindowsApplication.Forms
 		/// </summary>
 		public CategoryViewData.CategoriesRow CategoriesRow
 		{
-			get
-			{
-				if (this.categoryTreeView.SelectedNode == null)
-					return null;
-				return (CategoryViewData.CategoriesRow)this.categoryTreeView.SelectedNode.Tag;
-			}
+			get { return this.categoriesRow; }
 		}
 
 		#endregion
@@ -227,6 +228,11 @@ namespace JalteTor.Common.SendTo.UI.WindowsApplication.Forms
 
 			TreeViewUtils.CreateCategoryHierarchy(this.categoryTreeView.Nodes, this.getCategoryData(), null);
 			this.categoryTreeView.SelectedNode = this.FindNode(this.categoryTreeView.Nodes, this.currentValue);
+		}
+
+		private void categoryTreeView_AfterSelect(object sender, System.Windows.Forms.TreeViewEventArgs e)
+		{
+			this.categoriesRow = (CategoryViewData.CategoriesRow)e.Node.Tag;
 		}
 
 		private void inheritCheckBox_CheckedChanged(object sender, System.EventArgs e)

@@ -795,6 +795,8 @@ namespace JalteTor.Common.SendTo.UI.WindowsApplication.Forms
 						InputLanguage.DefaultInputLanguage.Culture))
 						this.cbLanguage.SelectedItem =
 							InputLanguage.DefaultInputLanguage.Culture;
+					else
+						this.cbLanguage.SelectedItem = defaultCulture;
 				}
 			}
 			#endregion Language
