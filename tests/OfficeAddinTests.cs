@@ -245,7 +245,7 @@ namespace JalteTor.Tests
 						List<Form> dialogs = UI.WithDialogs(() => host.Connect.RibbonButtonClick(new RibbonControl("SendButton", null)),
 							f => { f.Controls.Find("fileNameTextBox", true)[0].Text = "Report"; ((Button)f.Controls.Find("okButton", true)[0]).PerformClick(); });
 						Assert.IsType<FileNamePicker>(dialogs.Single());
-						string report = Directory.GetFiles(environment.Folder, "*Report").Single();
+						string report = Directory.GetFiles(environment.Folder, "*Report", SearchOption.AllDirectories).Single();
 						Assert.Equal("New", File.ReadAllText(report));
 						Assert.Contains(report, StartedProgram("Report"));
 					}

@@ -79,6 +79,7 @@ namespace JalteTor.Common.SendTo.UI.WindowsApplication.Forms
 
 			Localizer localizer = new Localizer(stringProvider);
 			localizer.TranslateForm(this);
+			this.Text = string.Format(this.Text, platformExtension.ProductName);
 			this.Icon = platformExtension.GetIcon("ProductIcon");
 
 			this.destinationLookupControl.PlatformExtension = platformExtension;

@@ -769,8 +769,7 @@ namespace JalteTor.Common.SendTo.UI.WindowsApplication.Forms
 			}
 
 			// Fallback order: stored language, then the thread's UI culture, then the default
-			// input language's culture if the list contains it; if none of these match, nothing is
-			// selected.
+			// input language's culture if the list contains it, else the fallback culture.
 			if (this.cbLanguage.SelectedItem == null)
 			{
 				// set the current thread's ui culture as selection
