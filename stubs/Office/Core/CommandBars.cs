@@ -13,13 +13,7 @@ namespace Microsoft.Office.Core
 	/// </summary>
 	public enum MsoBarPosition
 	{
-		msoBarLeft,
-		msoBarTop,
-		msoBarRight,
-		msoBarBottom,
-		msoBarFloating,
-		msoBarPopup,
-		msoBarMenuBar
+		msoBarTop = 1
 	}
 
 	/// <summary>
@@ -36,10 +30,7 @@ namespace Microsoft.Office.Core
 	/// </summary>
 	public enum MsoButtonStyle
 	{
-		msoButtonAutomatic,
-		msoButtonIcon,
-		msoButtonCaption,
-		msoButtonIconAndCaption
+		msoButtonCaption
 	}
 
 	/// <summary>
@@ -136,7 +127,7 @@ namespace Microsoft.Office.Core
 		{
 			this.parent = parent;
 			this.name = name;
-			this.controls = new CommandBarControls(this);
+			this.controls = new CommandBarControls();
 		}
 
 		public string Name
@@ -149,12 +140,6 @@ namespace Microsoft.Office.Core
 		{
 			get { return visible; }
 			set { visible = value; }
-		}
-
-		public bool Enabled
-		{
-			get { return enabled; }
-			set { enabled = value; }
 		}
 
 		public MsoBarPosition Position
@@ -207,17 +192,10 @@ namespace Microsoft.Office.Core
 	/// </summary>
 	public class CommandBarControls : IEnumerable
 	{
-		private object parent;
 		private List<CommandBarControl> controls = new List<CommandBarControl>();
 
-		internal CommandBarControls(object parent)
+		internal CommandBarControls()
 		{
-			this.parent = parent;
-		}
-
-		public int Count
-		{
-			get { return controls.Count; }
 		}
 
 		/// <summary>
@@ -251,11 +229,11 @@ namespace Microsoft.Office.Core
 			CommandBarControl control;
 			if (Type is MsoControlType && (MsoControlType)Type == MsoControlType.msoControlPopup)
 			{
-				control = new CommandBarPopup(this);
+				control = new CommandBarPopup();
 			}
 			else
 			{
-				control = new CommandBarButton(this);
+				control = new CommandBarButton();
 			}
 			if (Before is int && (int)Before >= 1 && (int)Before <= controls.Count)
 			{
@@ -266,16 +244,6 @@ namespace Microsoft.Office.Core
 				controls.Add(control);
 			}
 			return control;
-		}
-
-		internal object Parent
-		{
-			get { return parent; }
-		}
-
-		internal void Remove(CommandBarControl control)
-		{
-			controls.Remove(control);
 		}
 
 		public IEnumerator GetEnumerator()
@@ -289,17 +257,14 @@ namespace Microsoft.Office.Core
 	/// </summary>
 	public class CommandBarControl
 	{
-		private CommandBarControls owner;
 		private string caption = "";
 		private string tooltipText = "";
 		private string tag = "";
 		private bool visible = true;
 		private bool enabled = true;
-		private bool beginGroup;
 
-		internal CommandBarControl(CommandBarControls owner)
+		internal CommandBarControl()
 		{
-			this.owner = owner;
 		}
 
 		public string Caption
@@ -319,43 +284,6 @@ namespace Microsoft.Office.Core
 			get { return tag; }
 			set { tag = value; }
 		}
-
-		public bool Visible
-		{
-			get { return visible; }
-			set { visible = value; }
-		}
-
-		public bool Enabled
-		{
-			get { return enabled; }
-			set { enabled = value; }
-		}
-
-		/// <summary>
-		/// Gets or sets whether a separator comes before the control.
-		/// </summary>
-		public bool BeginGroup
-		{
-			get { return beginGroup; }
-			set { beginGroup = value; }
-		}
-
-		/// <summary>
-		/// Gets the CommandBar or CommandBarPopup that holds the control.
-		/// </summary>
-		public object Parent
-		{
-			get { return owner.Parent; }
-		}
-
-		/// <summary>
-		/// Removes the control.
-		/// </summary>
-		public void Delete(object Temporary = null)
-		{
-			owner.Remove(this);
-		}
 	}
 
 	/// <summary>
@@ -363,10 +291,9 @@ namespace Microsoft.Office.Core
 	/// </summary>
 	public class CommandBarButton : CommandBarControl
 	{
-		private MsoButtonStyle style = MsoButtonStyle.msoButtonAutomatic;
-		private int faceId;
+		private MsoButtonStyle style;
 
-		internal CommandBarButton(CommandBarControls owner) : base(owner)
+		internal CommandBarButton()
 		{
 		}
 
@@ -379,12 +306,6 @@ namespace Microsoft.Office.Core
 		{
 			get { return style; }
 			set { style = value; }
-		}
-
-		public int FaceId
-		{
-			get { return faceId; }
-			set { faceId = value; }
 		}
 
 		/// <summary>
@@ -407,9 +328,9 @@ namespace Microsoft.Office.Core
 	{
 		private CommandBarControls controls;
 
-		internal CommandBarPopup(CommandBarControls owner) : base(owner)
+		internal CommandBarPopup()
 		{
-			controls = new CommandBarControls(this);
+			controls = new CommandBarControls();
 		}
 
 		/// <summary>

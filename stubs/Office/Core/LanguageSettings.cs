@@ -1,5 +1,4 @@
 // Stands in for LanguageSettings of office.dll (Microsoft.Office.Core): the languages an Office host runs in.
-using System.Collections.Generic;
 using System.Globalization;
 
 namespace Microsoft.Office.Core
@@ -9,9 +8,7 @@ namespace Microsoft.Office.Core
 	/// </summary>
 	public enum MsoAppLanguageID
 	{
-		msoLanguageIDInstall,
-		msoLanguageIDUI,
-		msoLanguageIDHelp
+		msoLanguageIDUI
 	}
 
 	/// <summary>
@@ -31,27 +28,16 @@ namespace Microsoft.Office.Core
 	}
 
 	/// <summary>
-	/// The language IDs of an Office host by kind; a kind not set is the current UI culture's.
+	/// The language IDs of an Office host by kind: the current UI culture's.
 	/// </summary>
 	public class LanguageIDs
 	{
-		private Dictionary<MsoAppLanguageID, int> ids = new Dictionary<MsoAppLanguageID, int>();
-
 		/// <summary>
-		/// Gets or sets the LCID of a kind of language.
+		/// Gets the LCID of a kind of language.
 		/// </summary>
 		public int this[MsoAppLanguageID id]
 		{
-			get
-			{
-				int lcid;
-				if (ids.TryGetValue(id, out lcid))
-				{
-					return lcid;
-				}
-				return CultureInfo.CurrentUICulture.LCID;
-			}
-			set { ids[id] = value; }
+			get { return CultureInfo.CurrentUICulture.LCID; }
 		}
 	}
 }

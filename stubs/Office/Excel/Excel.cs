@@ -48,11 +48,6 @@ namespace Microsoft.Office.Interop.Excel
 			this.application = application;
 		}
 
-		public int Count
-		{
-			get { return application.OpenDocuments.Count; }
-		}
-
 		/// <summary>
 		/// Opens a new, unsaved workbook based on a template file (its text is copied in) and activates it.
 		/// </summary>

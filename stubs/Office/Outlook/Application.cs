@@ -63,14 +63,6 @@ namespace Microsoft.Office.Interop.Outlook
 			get { return session; }
 		}
 
-		/// <summary>
-		/// Gets the session; the only type is "MAPI".
-		/// </summary>
-		public NameSpace GetNamespace(string Type)
-		{
-			return session;
-		}
-
 		public Explorers Explorers
 		{
 			get { return explorers; }
@@ -98,7 +90,7 @@ namespace Microsoft.Office.Interop.Outlook
 		}
 
 		/// <summary>
-		/// Makes a new item, not saved (EntryID null), in Drafts, Calendar or Notes.
+		/// Makes a new item, not saved (EntryID null), in Drafts or Calendar.
 		/// </summary>
 		public object CreateItem(OlItemType ItemType)
 		{
@@ -106,8 +98,6 @@ namespace Microsoft.Office.Interop.Outlook
 			{
 				case OlItemType.olAppointmentItem:
 					return new AppointmentItem(session.GetDefaultFolder(OlDefaultFolders.olFolderCalendar));
-				case OlItemType.olNoteItem:
-					return new NoteItem(session.GetDefaultFolder(OlDefaultFolders.olFolderNotes));
 				default:
 					return new MailItem(session.GetDefaultFolder(OlDefaultFolders.olFolderDrafts));
 			}

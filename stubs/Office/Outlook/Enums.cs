@@ -11,8 +11,7 @@ namespace Microsoft.Office.Interop.Outlook
 		olFolderInbox,
 		olFolderSentMail,
 		olFolderDrafts,
-		olFolderCalendar,
-		olFolderNotes
+		olFolderCalendar
 	}
 
 	/// <summary>
@@ -21,8 +20,7 @@ namespace Microsoft.Office.Interop.Outlook
 	public enum OlItemType
 	{
 		olMailItem,
-		olAppointmentItem,
-		olNoteItem
+		olAppointmentItem
 	}
 
 	/// <summary>
@@ -30,7 +28,6 @@ namespace Microsoft.Office.Interop.Outlook
 	/// </summary>
 	public enum OlSaveAsType
 	{
-		olTXT,
 		olRTF,
 		olMSG,
 		olVCal,
@@ -42,8 +39,7 @@ namespace Microsoft.Office.Interop.Outlook
 	/// </summary>
 	public enum OlAttachmentType
 	{
-		olByValue,
-		olByReference
+		olByValue
 	}
 
 	/// <summary>
@@ -52,8 +48,7 @@ namespace Microsoft.Office.Interop.Outlook
 	public enum OlWindowState
 	{
 		olNormalWindow,
-		olMinimized,
-		olMaximized
+		olMinimized
 	}
 
 	/// <summary>
@@ -61,10 +56,8 @@ namespace Microsoft.Office.Interop.Outlook
 	/// </summary>
 	public enum OlMailRecipientType
 	{
-		olOriginator = 0,
 		olTo = 1,
-		olCC = 2,
-		olBCC = 3
+		olCC = 2
 	}
 
 	/// <summary>
@@ -72,9 +65,7 @@ namespace Microsoft.Office.Interop.Outlook
 	/// </summary>
 	public enum OlEditorType
 	{
-		olEditorText,
 		olEditorHTML,
-		olEditorRTF,
 		olEditorWord
 	}
 
@@ -83,19 +74,7 @@ namespace Microsoft.Office.Interop.Outlook
 	/// </summary>
 	public enum OlInspectorClose
 	{
-		olSave,
-		olDiscard,
-		olPromptForSave
-	}
-
-	/// <summary>
-	/// How an explorer shows a folder.
-	/// </summary>
-	public enum OlFolderDisplayMode
-	{
-		olFolderDisplayNormal,
-		olFolderDisplayFolderOnly,
-		olFolderDisplayNoNavigation
+		olDiscard
 	}
 
 	/// <summary>
@@ -103,9 +82,7 @@ namespace Microsoft.Office.Interop.Outlook
 	/// </summary>
 	public enum OlUserPropertyType
 	{
-		olText,
-		olNumber,
-		olYesNo
+		olText
 	}
 
 	#endregion
@@ -116,13 +93,11 @@ namespace Microsoft.Office.Interop.Outlook
 	public delegate void ExplorersEvents_NewExplorerEventHandler(Explorer Explorer);
 	public delegate void ItemsEvents_ItemAddEventHandler(object Item);
 	public delegate void ExplorerEvents_10_ActivateEventHandler();
-	public delegate void ExplorerEvents_10_DeactivateEventHandler();
 	public delegate void ExplorerEvents_10_BeforeFolderSwitchEventHandler(object NewFolder, ref bool Cancel);
 	public delegate void ExplorerEvents_10_FolderSwitchEventHandler();
 	public delegate void ExplorerEvents_10_SelectionChangeEventHandler();
 	public delegate void ExplorerEvents_10_CloseEventHandler();
 	public delegate void InspectorEvents_10_ActivateEventHandler();
-	public delegate void InspectorEvents_10_DeactivateEventHandler();
 	public delegate void InspectorEvents_10_CloseEventHandler();
 
 	#endregion

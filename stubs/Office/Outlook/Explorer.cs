@@ -1,7 +1,6 @@
 // Stands in for Outlook's explorers (Microsoft.Office.Interop.Outlook): the windows that show a folder and the items
 // selected in it. The host opens one with Explorers.Add (raising NewExplorer) and Activate, selects items with
-// ClearSelection/AddToSelection (raising SelectionChange), switches folders through CurrentFolder (raising
-// BeforeFolderSwitch, which may cancel, and FolderSwitch) and closes it with Close (raising Close).
+// ClearSelection/AddToSelection (raising SelectionChange) and closes it with Close (raising Close).
 // Activate and Close are both methods and events: as in Outlook, the events are reached through ExplorerEvents_10_Event,
 // e.g. ((ExplorerEvents_10_Event)explorer).Close += handler.
 // Drag format: a drag of the selected mails (CreateDragData) carries the DataObject format "OutlookStandInEntryIDs",
@@ -32,26 +31,12 @@ namespace Microsoft.Office.Interop.Outlook
 		/// </summary>
 		public event ExplorersEvents_NewExplorerEventHandler NewExplorer;
 
-		public int Count
-		{
-			get { return explorers.Count; }
-		}
-
 		/// <summary>
-		/// Gets an explorer by its 1-based index.
+		/// Opens an explorer (on a folder, which is not modelled) and raises NewExplorer.
 		/// </summary>
-		public Explorer this[int Index]
+		public Explorer Add(object Folder = null)
 		{
-			get { return explorers[Index - 1]; }
-		}
-
-		/// <summary>
-		/// Opens an explorer on a folder (a MAPIFolder, default the Inbox) and raises NewExplorer.
-		/// </summary>
-		public Explorer Add(object Folder = null, OlFolderDisplayMode DisplayMode = OlFolderDisplayMode.olFolderDisplayNormal)
-		{
-			MAPIFolder folder = Folder as MAPIFolder ?? _Application.session.GetDefaultFolder(OlDefaultFolders.olFolderInbox);
-			Explorer explorer = new Explorer(folder);
+			Explorer explorer = new Explorer();
 			explorers.Add(explorer);
 			if (NewExplorer != null)
 			{
@@ -94,7 +79,6 @@ namespace Microsoft.Office.Interop.Outlook
 	public interface ExplorerEvents_10_Event
 	{
 		event ExplorerEvents_10_ActivateEventHandler Activate;
-		event ExplorerEvents_10_DeactivateEventHandler Deactivate;
 		event ExplorerEvents_10_BeforeFolderSwitchEventHandler BeforeFolderSwitch;
 		event ExplorerEvents_10_FolderSwitchEventHandler FolderSwitch;
 		event ExplorerEvents_10_SelectionChangeEventHandler SelectionChange;
@@ -108,16 +92,14 @@ namespace Microsoft.Office.Interop.Outlook
 	{
 		private const string DragFormat = "OutlookStandInEntryIDs";
 
-		private MAPIFolder currentFolder;
 		private CommandBars commandBars = new CommandBars();
 		private Selection selection = new Selection();
 		private OlWindowState windowState = OlWindowState.olNormalWindow;
 		private ExplorerEvents_10_ActivateEventHandler activateHandlers;
 		private ExplorerEvents_10_CloseEventHandler closeHandlers;
 
-		internal Explorer(MAPIFolder folder)
+		internal Explorer()
 		{
-			currentFolder = folder;
 		}
 
 		#region Events
@@ -134,7 +116,6 @@ namespace Microsoft.Office.Interop.Outlook
 			remove { closeHandlers -= value; }
 		}
 
-		public event ExplorerEvents_10_DeactivateEventHandler Deactivate;
 		public event ExplorerEvents_10_BeforeFolderSwitchEventHandler BeforeFolderSwitch;
 		public event ExplorerEvents_10_FolderSwitchEventHandler FolderSwitch;
 		public event ExplorerEvents_10_SelectionChangeEventHandler SelectionChange;
@@ -160,61 +141,16 @@ namespace Microsoft.Office.Interop.Outlook
 			set { windowState = value; }
 		}
 
-		public string Caption
-		{
-			get { return currentFolder.Name + " - Outlook"; }
-		}
-
 		/// <summary>
-		/// Gets or sets the folder shown: setting raises BeforeFolderSwitch (a handler may cancel), then clears the
-		/// selection and raises FolderSwitch.
-		/// </summary>
-		public MAPIFolder CurrentFolder
-		{
-			get { return currentFolder; }
-			set
-			{
-				bool cancel = false;
-				if (BeforeFolderSwitch != null)
-				{
-					BeforeFolderSwitch(value, ref cancel);
-				}
-				if (cancel)
-				{
-					return;
-				}
-				currentFolder = value;
-				selection.Clear();
-				if (FolderSwitch != null)
-				{
-					FolderSwitch();
-				}
-			}
-		}
-
-		/// <summary>
-		/// Makes the explorer the active one (deactivating the one before) and raises Activate.
+		/// Makes the explorer the active one and raises Activate.
 		/// </summary>
 		public void Activate()
 		{
-			Explorer previous = _Application.explorers.Active;
 			_Application.explorers.Active = this;
-			if (previous != null && previous != this && previous.Deactivate != null)
-			{
-				previous.Deactivate();
-			}
 			if (activateHandlers != null)
 			{
 				activateHandlers();
 			}
-		}
-
-		/// <summary>
-		/// Shows the explorer: activates it.
-		/// </summary>
-		public void Display()
-		{
-			Activate();
 		}
 
 		/// <summary>

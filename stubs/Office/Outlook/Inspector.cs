@@ -1,7 +1,6 @@
 // Stands in for Outlook's inspectors (Microsoft.Office.Interop.Outlook): the windows that show one item. An item's
-// Display (or Inspectors.Add) opens one and raises NewInspector; Inspectors.EditorType (stand-in only) chooses the editor
-// of the inspectors opened next (olEditorWord: WordMail, IsWordMail() true). Activate and Close are both methods and
-// events: as in Outlook, the events are reached through InspectorEvents_10_Event,
+// Display (or Inspectors.Add) opens one and raises NewInspector; its editor is HTML (IsWordMail() false). Activate and
+// Close are both methods and events: as in Outlook, the events are reached through InspectorEvents_10_Event,
 // e.g. ((InspectorEvents_10_Event)inspector).Close += handler.
 using System.Collections;
 using System.Collections.Generic;
@@ -18,7 +17,6 @@ namespace Microsoft.Office.Interop.Outlook
 	{
 		private List<Inspector> inspectors = new List<Inspector>();
 		private Inspector active;
-		private OlEditorType editorType = OlEditorType.olEditorHTML;
 
 		internal Inspectors()
 		{
@@ -29,28 +27,6 @@ namespace Microsoft.Office.Interop.Outlook
 		/// </summary>
 		public event InspectorsEvents_NewInspectorEventHandler NewInspector;
 
-		public int Count
-		{
-			get { return inspectors.Count; }
-		}
-
-		/// <summary>
-		/// Gets an inspector by its 1-based index.
-		/// </summary>
-		public Inspector this[int Index]
-		{
-			get { return inspectors[Index - 1]; }
-		}
-
-		/// <summary>
-		/// Gets or sets the editor of the inspectors opened next (stand-in only).
-		/// </summary>
-		public OlEditorType EditorType
-		{
-			get { return editorType; }
-			set { editorType = value; }
-		}
-
 		/// <summary>
 		/// Opens an inspector on an item, raises NewInspector and activates it.
 		/// </summary>
@@ -58,7 +34,6 @@ namespace Microsoft.Office.Interop.Outlook
 		{
 			OutlookItem item = (OutlookItem)Item;
 			Inspector inspector = item.GetInspector;
-			inspector.EditorType = editorType;
 			inspectors.Add(inspector);
 			if (NewInspector != null)
 			{
@@ -100,7 +75,6 @@ namespace Microsoft.Office.Interop.Outlook
 	public interface InspectorEvents_10_Event
 	{
 		event InspectorEvents_10_ActivateEventHandler Activate;
-		event InspectorEvents_10_DeactivateEventHandler Deactivate;
 		event InspectorEvents_10_CloseEventHandler Close;
 	}
 
@@ -112,7 +86,6 @@ namespace Microsoft.Office.Interop.Outlook
 		private OutlookItem item;
 		private CommandBars commandBars = new CommandBars();
 		private OlEditorType editorType = OlEditorType.olEditorHTML;
-		private OlWindowState windowState = OlWindowState.olNormalWindow;
 		private InspectorEvents_10_ActivateEventHandler activateHandlers;
 		private InspectorEvents_10_CloseEventHandler closeHandlers;
 
@@ -135,7 +108,6 @@ namespace Microsoft.Office.Interop.Outlook
 			remove { closeHandlers -= value; }
 		}
 
-		public event InspectorEvents_10_DeactivateEventHandler Deactivate;
 
 		#endregion
 
@@ -153,26 +125,6 @@ namespace Microsoft.Office.Interop.Outlook
 		}
 
 		/// <summary>
-		/// Gets or sets the inspector's editor.
-		/// </summary>
-		public OlEditorType EditorType
-		{
-			get { return editorType; }
-			set { editorType = value; }
-		}
-
-		public OlWindowState WindowState
-		{
-			get { return windowState; }
-			set { windowState = value; }
-		}
-
-		public string Caption
-		{
-			get { return item.Subject; }
-		}
-
-		/// <summary>
 		/// Gets whether Word edits the item.
 		/// </summary>
 		public bool IsWordMail()
@@ -181,24 +133,11 @@ namespace Microsoft.Office.Interop.Outlook
 		}
 
 		/// <summary>
-		/// Shows the inspector (opens it if it is not open).
-		/// </summary>
-		public void Display(object Modal = null)
-		{
-			item.Display();
-		}
-
-		/// <summary>
-		/// Makes the inspector the active one (deactivating the one before) and raises Activate.
+		/// Makes the inspector the active one and raises Activate.
 		/// </summary>
 		public void Activate()
 		{
-			Inspector previous = _Application.inspectors.Active;
 			_Application.inspectors.Active = this;
-			if (previous != null && previous != this && previous.Deactivate != null)
-			{
-				previous.Deactivate();
-			}
 			if (activateHandlers != null)
 			{
 				activateHandlers();
@@ -206,14 +145,10 @@ namespace Microsoft.Office.Interop.Outlook
 		}
 
 		/// <summary>
-		/// Closes the inspector (olSave saves the item) and raises Close.
+		/// Closes the inspector and raises Close.
 		/// </summary>
 		public void Close(OlInspectorClose SaveMode)
 		{
-			if (SaveMode == OlInspectorClose.olSave)
-			{
-				item.Save();
-			}
 			_Application.inspectors.Remove(this);
 			item.OpenInspector = null;
 			if (closeHandlers != null)

@@ -13,7 +13,7 @@ namespace Microsoft.Office.Interop.Outlook
 	/// <summary>
 	/// The recipients of a mail.
 	/// </summary>
-	public class Recipients : IEnumerable
+	public class Recipients
 	{
 		private List<Recipient> recipients = new List<Recipient>();
 
@@ -44,19 +44,6 @@ namespace Microsoft.Office.Interop.Outlook
 			recipient.Type = (int)OlMailRecipientType.olTo;
 			recipients.Add(recipient);
 			return recipient;
-		}
-
-		/// <summary>
-		/// Removes the recipient with the 1-based index.
-		/// </summary>
-		public void Remove(int Index)
-		{
-			recipients.RemoveAt(Index - 1);
-		}
-
-		public IEnumerator GetEnumerator()
-		{
-			return recipients.GetEnumerator();
 		}
 	}
 
@@ -142,7 +129,7 @@ namespace Microsoft.Office.Interop.Outlook
 	/// <summary>
 	/// The attachments of an item.
 	/// </summary>
-	public class Attachments : IEnumerable
+	public class Attachments
 	{
 		private List<Attachment> attachments = new List<Attachment>();
 
@@ -184,11 +171,6 @@ namespace Microsoft.Office.Interop.Outlook
 			attachments.Add(attachment);
 			return attachment;
 		}
-
-		public IEnumerator GetEnumerator()
-		{
-			return attachments.GetEnumerator();
-		}
 	}
 
 	/// <summary>
@@ -221,14 +203,6 @@ namespace Microsoft.Office.Interop.Outlook
 		{
 			get { return content; }
 		}
-
-		/// <summary>
-		/// Writes the attached file.
-		/// </summary>
-		public void SaveAsFile(string Path)
-		{
-			File.WriteAllBytes(Path, content);
-		}
 	}
 
 	#endregion
@@ -238,7 +212,7 @@ namespace Microsoft.Office.Interop.Outlook
 	/// <summary>
 	/// The user properties of an item.
 	/// </summary>
-	public class UserProperties : IEnumerable
+	public class UserProperties
 	{
 		private List<UserProperty> properties = new List<UserProperty>();
 
@@ -260,24 +234,9 @@ namespace Microsoft.Office.Interop.Outlook
 		}
 
 		/// <summary>
-		/// Gets a property by name, or null.
-		/// </summary>
-		public UserProperty Find(string Name)
-		{
-			foreach (UserProperty property in properties)
-			{
-				if (property.Name == Name)
-				{
-					return property;
-				}
-			}
-			return null;
-		}
-
-		/// <summary>
 		/// Adds a property.
 		/// </summary>
-		public UserProperty Add(string Name, OlUserPropertyType Type, object AddToFolderFields = null, object DisplayFormat = null)
+		public UserProperty Add(string Name, OlUserPropertyType Type)
 		{
 			UserProperty property = new UserProperty(Name);
 			properties.Add(property);
@@ -290,11 +249,6 @@ namespace Microsoft.Office.Interop.Outlook
 		public void Remove(int Index)
 		{
 			properties.RemoveAt(Index - 1);
-		}
-
-		public IEnumerator GetEnumerator()
-		{
-			return properties.GetEnumerator();
 		}
 	}
 

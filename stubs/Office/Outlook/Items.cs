@@ -52,7 +52,6 @@ namespace Microsoft.Office.Interop.Outlook
 		public string MessageClass
 		{
 			get { return messageClass; }
-			set { messageClass = value; }
 		}
 
 		public string Subject
@@ -217,25 +216,6 @@ namespace Microsoft.Office.Interop.Outlook
 			set { senderEmailAddress = value ?? ""; }
 		}
 
-		/// <summary>
-		/// Gets the names of the To recipients, separated by "; ".
-		/// </summary>
-		public string To
-		{
-			get
-			{
-				List<string> names = new List<string>();
-				for (int i = 1; i <= recipients.Count; i++)
-				{
-					if (recipients[i].Type == (int)OlMailRecipientType.olTo)
-					{
-						names.Add(recipients[i].Name);
-					}
-				}
-				return string.Join("; ", names.ToArray());
-			}
-		}
-
 		public Recipients Recipients
 		{
 			get { return recipients; }
@@ -361,24 +341,6 @@ namespace Microsoft.Office.Interop.Outlook
 
 		internal AppointmentItem(MAPIFolder parent) : base(parent, "IPM.Appointment")
 		{
-		}
-
-		public DateTime Start
-		{
-			get { return start; }
-			set { start = value; }
-		}
-
-		public DateTime End
-		{
-			get { return end; }
-			set { end = value; }
-		}
-
-		public string Location
-		{
-			get { return location; }
-			set { location = value ?? ""; }
 		}
 
 		/// <summary>

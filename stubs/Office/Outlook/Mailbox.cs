@@ -4,7 +4,7 @@
 //   the folder is named by the environment variable JALTETOR_OUTLOOK_MAILBOX, else it is the folder "Mailbox" beside
 //   this assembly;
 //   each item is a file "<EntryID>.item" (UTF-8): lines "Key: value", then an empty line, then the body. Keys:
-//   EntryID, Folder (Inbox, Sent Items, Drafts, Calendar, Notes), MessageClass, Subject, Sent (True/False), SenderName,
+//   EntryID, Folder (Inbox, Sent Items, Drafts, Calendar), MessageClass, Subject, Sent (True/False), SenderName,
 //   SenderEmailAddress, Recipient (type<TAB>name<TAB>address, type 1 To, 2 Cc, 3 Bcc), Header (an internet header:
 //   "Header: Name: value"), UserProperty (name<TAB>value), Attachment (display name<TAB>file name<TAB>base64 content),
 //   Start, End (round-trip dates), Location;
@@ -70,11 +70,6 @@ namespace Microsoft.Office.Interop.Outlook
 			}
 		}
 
-		internal string StoreID
-		{
-			get { return storeID; }
-		}
-
 		internal string OwnerName
 		{
 			get { return ReadOwner()[0]; }
@@ -111,7 +106,6 @@ namespace Microsoft.Office.Interop.Outlook
 				case OlDefaultFolders.olFolderSentMail: return GetFolder("Sent Items");
 				case OlDefaultFolders.olFolderDrafts: return GetFolder("Drafts");
 				case OlDefaultFolders.olFolderCalendar: return GetFolder("Calendar");
-				case OlDefaultFolders.olFolderNotes: return GetFolder("Notes");
 				default: return GetFolder("Inbox");
 			}
 		}
@@ -216,10 +210,6 @@ namespace Microsoft.Office.Interop.Outlook
 			{
 				item = new AppointmentItem(folder);
 			}
-			else if (messageClass != null && messageClass.StartsWith("IPM.StickyNote"))
-			{
-				item = new NoteItem(folder);
-			}
 			else
 			{
 				item = new MailItem(folder);
@@ -301,19 +291,6 @@ namespace Microsoft.Office.Interop.Outlook
 		/// Raised when an item arrives in the folder (Move, Send) in this process.
 		/// </summary>
 		public event ItemsEvents_ItemAddEventHandler ItemAdd;
-
-		public int Count
-		{
-			get { return Mailbox.Current.GetItems(folder).Count; }
-		}
-
-		/// <summary>
-		/// Gets an item by its 1-based index.
-		/// </summary>
-		public object this[int Index]
-		{
-			get { return Mailbox.Current.GetItems(folder)[Index - 1]; }
-		}
 
 		internal void RaiseItemAdd(object item)
 		{

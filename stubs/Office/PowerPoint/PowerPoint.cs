@@ -50,11 +50,6 @@ namespace Microsoft.Office.Interop.PowerPoint
 			this.application = application;
 		}
 
-		public int Count
-		{
-			get { return application.OpenDocuments.Count; }
-		}
-
 		/// <summary>
 		/// Opens a new, empty presentation and activates it.
 		/// </summary>

@@ -51,14 +51,6 @@ namespace Microsoft.Office.Interop.Word
 			get { return (Document)Active; }
 		}
 
-		/// <summary>
-		/// Gets the window of the active document.
-		/// </summary>
-		public Window ActiveWindow
-		{
-			get { return ActiveDocument.ActiveWindow; }
-		}
-
 		internal override void Activate(StandInDocument document)
 		{
 			Document previous = activeDocument;
@@ -98,19 +90,6 @@ namespace Microsoft.Office.Interop.Word
 		internal Documents(Application application)
 		{
 			this.application = application;
-		}
-
-		public int Count
-		{
-			get { return application.OpenDocuments.Count; }
-		}
-
-		/// <summary>
-		/// Gets a document by its 1-based index.
-		/// </summary>
-		public Document this[int index]
-		{
-			get { return (Document)application.OpenDocuments[index - 1]; }
 		}
 
 		/// <summary>
@@ -177,16 +156,6 @@ namespace Microsoft.Office.Interop.Word
 		internal Window(Document document)
 		{
 			this.document = document;
-		}
-
-		public Document Document
-		{
-			get { return document; }
-		}
-
-		public string Caption
-		{
-			get { return document.Name; }
 		}
 
 		/// <summary>
