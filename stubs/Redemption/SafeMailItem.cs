@@ -80,7 +80,7 @@ namespace Redemption
 				{
 					return null;
 				}
-				return new AddressEntry(mailItem.SenderName, mailItem.SenderEmailAddress);
+				return new AddressEntry(mailItem.SenderEmailAddress);
 			}
 		}
 
@@ -177,14 +177,9 @@ namespace Redemption
 			get { return recipient.Name; }
 		}
 
-		public string Address
-		{
-			get { return recipient.Address; }
-		}
-
 		public AddressEntry AddressEntry
 		{
-			get { return new AddressEntry(recipient.Name, recipient.Address); }
+			get { return new AddressEntry(recipient.Address); }
 		}
 	}
 
@@ -193,23 +188,11 @@ namespace Redemption
 	/// </summary>
 	public class AddressEntry
 	{
-		private string name;
 		private string address;
 
-		internal AddressEntry(string name, string address)
+		internal AddressEntry(string address)
 		{
-			this.name = name;
 			this.address = address;
-		}
-
-		public string Name
-		{
-			get { return name; }
-		}
-
-		public string Address
-		{
-			get { return address; }
 		}
 
 		public string SMTPAddress
