@@ -97,8 +97,6 @@ namespace JalteTor.Common.SendTo.Entities
 			public string EmailAddress { get { return this["EmailAddress"] as string; } }
 
 			public string EntityType { get { return this["EntityType"] as string; } }
-
-			public string AdditionalInfo { get { return this["AdditionalInfo"] as string; } }
 		}
 	}
 }

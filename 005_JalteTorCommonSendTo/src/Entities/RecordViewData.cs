@@ -103,11 +103,6 @@ namespace JalteTor.Common.SendTo.Entities
 
 			public string EmailAddress { get { return this["EmailAddress"] as string; } }
 
-			/// <summary>
-			/// Gets the kind of record: Case, Company, Individual, Contact or Document.
-			/// </summary>
-			public string RecordType { get { return this["RecordType"] as string; } }
-
 			public string Number { get { return this["Number"] as string; } }
 
 			public string CaseType { get { return this["CaseType"] as string; } }

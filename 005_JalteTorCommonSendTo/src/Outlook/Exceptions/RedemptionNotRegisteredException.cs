@@ -7,19 +7,5 @@ namespace JalteTor.Common.SendTo.Outlook.Exceptions
 	/// </summary>
 	public class RedemptionNotRegisteredException : Exception
 	{
-		/// <summary>
-		/// Initializes a new instance.
-		/// </summary>
-		public RedemptionNotRegisteredException()
-		{
-		}
-
-		/// <summary>
-		/// Initializes a new instance with a message.
-		/// </summary>
-		/// <param name="message">The message</param>
-		public RedemptionNotRegisteredException(string message) : base(message)
-		{
-		}
 	}
 }
