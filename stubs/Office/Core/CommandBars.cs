@@ -133,7 +133,6 @@ namespace Microsoft.Office.Core
 		public string Name
 		{
 			get { return name; }
-			set { name = value; }
 		}
 
 		public bool Visible

@@ -93,11 +93,13 @@ namespace Microsoft.Office.Interop.Outlook
 	public delegate void ExplorersEvents_NewExplorerEventHandler(Explorer Explorer);
 	public delegate void ItemsEvents_ItemAddEventHandler(object Item);
 	public delegate void ExplorerEvents_10_ActivateEventHandler();
+	public delegate void ExplorerEvents_10_DeactivateEventHandler();
 	public delegate void ExplorerEvents_10_BeforeFolderSwitchEventHandler(object NewFolder, ref bool Cancel);
 	public delegate void ExplorerEvents_10_FolderSwitchEventHandler();
 	public delegate void ExplorerEvents_10_SelectionChangeEventHandler();
 	public delegate void ExplorerEvents_10_CloseEventHandler();
 	public delegate void InspectorEvents_10_ActivateEventHandler();
+	public delegate void InspectorEvents_10_DeactivateEventHandler();
 	public delegate void InspectorEvents_10_CloseEventHandler();
 
 	#endregion

@@ -79,6 +79,7 @@ namespace Microsoft.Office.Interop.Outlook
 	public interface ExplorerEvents_10_Event
 	{
 		event ExplorerEvents_10_ActivateEventHandler Activate;
+		event ExplorerEvents_10_DeactivateEventHandler Deactivate;
 		event ExplorerEvents_10_BeforeFolderSwitchEventHandler BeforeFolderSwitch;
 		event ExplorerEvents_10_FolderSwitchEventHandler FolderSwitch;
 		event ExplorerEvents_10_SelectionChangeEventHandler SelectionChange;
@@ -116,6 +117,7 @@ namespace Microsoft.Office.Interop.Outlook
 			remove { closeHandlers -= value; }
 		}
 
+		public event ExplorerEvents_10_DeactivateEventHandler Deactivate;
 		public event ExplorerEvents_10_BeforeFolderSwitchEventHandler BeforeFolderSwitch;
 		public event ExplorerEvents_10_FolderSwitchEventHandler FolderSwitch;
 		public event ExplorerEvents_10_SelectionChangeEventHandler SelectionChange;
@@ -142,11 +144,16 @@ namespace Microsoft.Office.Interop.Outlook
 		}
 
 		/// <summary>
-		/// Makes the explorer the active one and raises Activate.
+		/// Makes the explorer the active one (deactivating the one before) and raises Activate.
 		/// </summary>
 		public void Activate()
 		{
+			Explorer previous = _Application.explorers.Active;
 			_Application.explorers.Active = this;
+			if (previous != null && previous != this && previous.Deactivate != null)
+			{
+				previous.Deactivate();
+			}
 			if (activateHandlers != null)
 			{
 				activateHandlers();

@@ -75,6 +75,7 @@ namespace Microsoft.Office.Interop.Outlook
 	public interface InspectorEvents_10_Event
 	{
 		event InspectorEvents_10_ActivateEventHandler Activate;
+		event InspectorEvents_10_DeactivateEventHandler Deactivate;
 		event InspectorEvents_10_CloseEventHandler Close;
 	}
 
@@ -109,6 +110,8 @@ namespace Microsoft.Office.Interop.Outlook
 		}
 
 
+		public event InspectorEvents_10_DeactivateEventHandler Deactivate;
+
 		#endregion
 
 		/// <summary>
@@ -133,11 +136,16 @@ namespace Microsoft.Office.Interop.Outlook
 		}
 
 		/// <summary>
-		/// Makes the inspector the active one and raises Activate.
+		/// Makes the inspector the active one (deactivating the one before) and raises Activate.
 		/// </summary>
 		public void Activate()
 		{
+			Inspector previous = _Application.inspectors.Active;
 			_Application.inspectors.Active = this;
+			if (previous != null && previous != this && previous.Deactivate != null)
+			{
+				previous.Deactivate();
+			}
 			if (activateHandlers != null)
 			{
 				activateHandlers();
