@@ -72,7 +72,6 @@ namespace Microsoft.Office.Interop.PowerPoint
 	public class Presentation : StandInDocument
 	{
 		private Slides slides;
-		private string templateName = "";
 
 		public Presentation()
 		{
@@ -85,19 +84,10 @@ namespace Microsoft.Office.Interop.PowerPoint
 		}
 
 		/// <summary>
-		/// Gets the file of the design applied.
-		/// </summary>
-		public string TemplateName
-		{
-			get { return templateName; }
-		}
-
-		/// <summary>
-		/// Applies the design of a file (the design is not modelled beyond its name).
+		/// Applies the design of a file (the design is not modelled).
 		/// </summary>
 		public void ApplyTemplate(string FileName)
 		{
-			templateName = FileName;
 		}
 	}
 
