@@ -83,14 +83,17 @@ namespace JalteTor.Tests
 			Assert.Equal(outlookID, summary.ID);
 			Assert.Equal("Contract draft", summary.Name);
 
+			// A drag of the explorer's selection: its mails, not its appointment
 			Explorer explorer = outlook.Explorers.Add(outlook.Session.GetDefaultFolder(OlDefaultFolders.olFolderInbox));
 			explorer.AddToSelection(mail);
+			explorer.AddToSelection(outlook.CreateItem(OlItemType.olAppointmentItem));
+			MailItem invoice = ReceiveMail("Invoice");
+			explorer.AddToSelection(invoice);
 			DragEventArgs drop = new DragEventArgs(explorer.CreateDragData(), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
-			explorer.Close();
 			Assert.Equal("Outlook", MailProviderFactory.FindMailProviderForDroppedItem(drop));
 			IDNameTupletType[] dropped = provider.GetDroppedMailSummaries(drop);
-			Assert.Equal(mail.EntryID, Assert.Single(dropped).ID);
-			Assert.Equal("Contract draft", dropped[0].Name);
+			explorer.Close();
+			Assert.Equal(new[] { mail.EntryID + " Contract draft", invoice.EntryID + " Invoice" }, Array.ConvertAll(dropped, d => d.ID + " " + d.Name));
 
 			DataObject files = new DataObject(DataFormats.FileDrop, new string[] { mailbox });
 			Assert.Null(MailProviderFactory.FindMailProviderForDroppedItem(new DragEventArgs(files, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy)));

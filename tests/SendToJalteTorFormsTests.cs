@@ -220,8 +220,11 @@ namespace JalteTor.Tests
 				string file = environment.AddFile("a.txt");
 				environment.AddMail("E1", "Order 42");
 				environment.AddMail("E2", " ");
+				environment.AddMail("E3", "Minutes");
 
 				control.AddFiles(new[] { file, file, Path.Combine(environment.Folder, "missing.txt") });
+				// Two mails dragged from Outlook onto the list
+				UI.Call(control, "importItemsListView_DragDrop", control, new DragEventArgs(environment.DragMails("E1", "E3"), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
 				control.AddEmail(new[] { "E1", "E1" }, MailProviderFactory.GetMailProvider("Outlook"));
 				// The add e-mail button lists the inbox; the checked mails are added, an empty subject replaced
 				UI.WithDialogs(() => UI.Call(control, "addEmailButton_Click"), addEmail =>
@@ -232,7 +235,7 @@ namespace JalteTor.Tests
 					addEmail.DialogResult = DialogResult.OK;
 				});
 
-				Assert.Equal(new[] { "a.txt", "Order 42", UI.Text("String.NoSubject") }.OrderBy(s => s),
+				Assert.Equal(new[] { "a.txt", "Order 42", "Minutes", UI.Text("String.NoSubject") }.OrderBy(s => s),
 					control.ImportItems.Select(i => i.Subject).OrderBy(s => s));
 			}
 		}

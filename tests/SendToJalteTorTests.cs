@@ -15,6 +15,7 @@ using JalteTor.Common.SendTo.UI.WindowsApplication.Forms;
 using JalteTor.Common.SendTo.UI.WindowsControls;
 using Microsoft.Win32;
 using Xunit;
+using Outlook = Microsoft.Office.Interop.Outlook;
 
 // The tests share the user's stored preferences and Windows Forms: one at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -71,6 +72,16 @@ namespace JalteTor.Tests
 
 		public string MailFile(string entryID) { return Path.Combine(Folder, "Mailbox", entryID + ".item"); }
 
+		/// <summary>Selects mails of the mailbox in an Outlook explorer and starts a drag of them.</summary>
+		public DataObject DragMails(params string[] entryIDs)
+		{
+			Outlook.Application outlook = new Outlook.Application();
+			Outlook.Explorer explorer = outlook.Explorers.Add();
+			foreach (string entryID in entryIDs)
+				explorer.AddToSelection(outlook.Session.GetItemFromID(entryID));
+			return explorer.CreateDragData();
+		}
+
 		/// <summary>Writes a file to import.</summary>
 		public string AddFile(string name)
 		{
@@ -95,6 +106,8 @@ namespace JalteTor.Tests
 
 		public void Dispose()
 		{
+			foreach (Outlook.Explorer explorer in new Outlook.Application().Explorers)
+				explorer.Close();
 			Environment.SetEnvironmentVariable("JALTETOR_OUTLOOK_MAILBOX", savedMailbox);
 			using (RegistryKey key = Registry.CurrentUser.CreateSubKey(KeyName))
 			{
@@ -190,7 +203,11 @@ namespace JalteTor.Tests
 		/// <summary>Drops files on the first record shown, as the lookup reports it.</summary>
 		private static void Drop(MainForm mainForm, params string[] files)
 		{
-			DataObject data = new DataObject(DataFormats.FileDrop, files);
+			Drop(mainForm, new DataObject(DataFormats.FileDrop, files));
+		}
+
+		private static void Drop(MainForm mainForm, DataObject data)
+		{
 			DragEventArgs drag = new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
 			RecordViewData.RecordsRow record = (RecordViewData.RecordsRow)Records(mainForm)[0].Tag;
 			UI.Call(mainForm, "destinationLookupControl_ItemsDropped", mainForm, new DestinationDropEventArgs(record, drag));
@@ -308,12 +325,14 @@ namespace JalteTor.Tests
 				Assert.Equal(2, Items(mainForm).Length);
 				Assert.Single(environment.Imports("K1"));
 
-				// Don't ask again: kept as the preference, and the next drop imports at once
+				// Don't ask again: kept as the preference, and the next drop (two Outlook mails) imports at once
 				UI.WithDialogs(() => Drop(mainForm, environment.AddFile("second.txt")),
 					d => { UI.Get<CheckBox>(d, "skipPromptCheckBox").Checked = true; Answer(d, "yesButton"); });
 				Assert.True(environment.Preferences.SkipDropPrompt);
-				Assert.Empty(UI.WithDialogs(() => Drop(mainForm, environment.AddFile("third.txt"))));
-				Assert.Equal(3, environment.Imports("K1").Length);
+				environment.AddMail("E1", "Order 42");
+				environment.AddMail("E2", "Minutes");
+				Assert.Empty(UI.WithDialogs(() => Drop(mainForm, environment.DragMails("E1", "E2"))));
+				Assert.Equal(new[] { "Minutes", "Order 42" }, environment.Imports("K1")[2].SelectNodes("Item/@Subject").Cast<XmlNode>().Select(n => n.Value).OrderBy(v => v));
 			}
 		}
 

@@ -17,9 +17,9 @@ namespace JalteTor.Common.SendTo.Outlook
 		#region Fields
 
 		/// <summary>
-		/// The drag format of Outlook's mails: their EntryIDs, one a line.
+		/// The drag format of Outlook's items; the items dragged are the selection of the active explorer.
 		/// </summary>
-		private const string EntryIDsFormat = "OutlookStandInEntryIDs";
+		private const string DragFormat = "RenPrivateMessages";
 
 		#endregion
 
@@ -60,16 +60,19 @@ namespace JalteTor.Common.SendTo.Outlook
 		}
 
 		/// <summary>
-		/// Gets the IDs and subjects of the Outlook mails a drag carries.
+		/// Gets the IDs and subjects of the Outlook mails dragged: the mails selected in Outlook's active explorer.
 		/// </summary>
 		/// <param name="dragEventArgs">The drag</param>
 		public override IDNameTupletType[] GetDroppedMailSummaries(DragEventArgs dragEventArgs)
 		{
 			List<IDNameTupletType> summaries = new List<IDNameTupletType>();
-			string entryIDs = (string)dragEventArgs.Data.GetData(EntryIDsFormat);
-			foreach (string entryID in entryIDs.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries))
+			foreach (object item in new OutlookApplication().ActiveExplorer().Selection)
 			{
-				summaries.Add(GetMailSummary(entryID));
+				MailItem mailItem = item as MailItem;
+				if (mailItem != null)
+				{
+					summaries.Add(GetSummary(mailItem.EntryID, mailItem));
+				}
 			}
 			return summaries.ToArray();
 		}
@@ -119,7 +122,7 @@ namespace JalteTor.Common.SendTo.Outlook
 		/// <param name="dragEventArgs">The drag</param>
 		public override bool CarriesMails(DragEventArgs dragEventArgs)
 		{
-			return dragEventArgs.Data != null && dragEventArgs.Data.GetDataPresent(EntryIDsFormat);
+			return dragEventArgs.Data != null && dragEventArgs.Data.GetDataPresent(DragFormat);
 		}
 
 		#region Private Methods

@@ -3,10 +3,11 @@
 // ClearSelection/AddToSelection (raising SelectionChange) and closes it with Close (raising Close).
 // Activate and Close are both methods and events: as in Outlook, the events are reached through ExplorerEvents_10_Event,
 // e.g. ((ExplorerEvents_10_Event)explorer).Close += handler.
-// Drag format: a drag of the selected mails (CreateDragData) carries the DataObject format "OutlookStandInEntryIDs",
-// a string of the mails' EntryIDs separated by "\r\n".
+// Drag format: as Outlook's, a drag of the selected items (CreateDragData) carries the DataObject format
+// "RenPrivateMessages" and makes the explorer the active one; the items dragged are its selection.
 using System.Collections;
 using System.Collections.Generic;
+using System.IO;
 using System.Windows.Forms;
 using Microsoft.Office.Core;
 
@@ -91,7 +92,7 @@ namespace Microsoft.Office.Interop.Outlook
 	/// </summary>
 	public class Explorer : ExplorerEvents_10_Event
 	{
-		private const string DragFormat = "OutlookStandInEntryIDs";
+		private const string DragFormat = "RenPrivateMessages";
 
 		private CommandBars commandBars = new CommandBars();
 		private Selection selection = new Selection();
@@ -197,21 +198,14 @@ namespace Microsoft.Office.Interop.Outlook
 		}
 
 		/// <summary>
-		/// Makes the data of a drag of the selected items: the EntryIDs of the saved ones (stand-in only).
+		/// Starts a drag of the selected items: the explorer becomes the active one, and the data carries Outlook's
+		/// drag format, with no content of the items (stand-in only).
 		/// </summary>
 		public DataObject CreateDragData()
 		{
-			List<string> entryIDs = new List<string>();
-			foreach (object item in selection)
-			{
-				OutlookItem outlookItem = item as OutlookItem;
-				if (outlookItem != null && outlookItem.EntryID != null)
-				{
-					entryIDs.Add(outlookItem.EntryID);
-				}
-			}
+			_Application.explorers.Active = this;
 			DataObject data = new DataObject();
-			data.SetData(DragFormat, string.Join("\r\n", entryIDs.ToArray()));
+			data.SetData(DragFormat, new MemoryStream());
 			return data;
 		}
 	}
