@@ -319,6 +319,34 @@ namespace JalteTor.Tests
 			}
 		}
 
+		[Fact]
+		public void DocumentsAreAttachedToTheMailOfTheActiveWordMailWindow()
+		{
+			using (SendToJalteTorEnvironment environment = new SendToJalteTorEnvironment())
+			{
+				Word.Application word = new Word.Application();
+				using (AddInHost host = new AddInHost(word, "11.0"))
+				{
+					Outlook.MailItem mail = NewMail("Minutes");
+					Word.Document wordMail = mail.GetInspector.EditInWord(word);
+					mail.Display();
+					word.Documents.Add().Activate();
+					wordMail.Activate();
+					// under Mono the add-in's Marshal.FinalReleaseComObject afterwards shows a second message box
+					List<Form> dialogs = UI.WithDialogs(((CommandBarButton)word.CommandBars["JalteTor Email"].Controls[3]).Execute,
+						f =>
+						{
+							((Button)f.Controls.Find("searchButton", true)[0]).PerformClick();
+							((ListView)f.Controls.Find("documentListView", true)[0]).Items[0].Checked = true;
+							((Button)f.Controls.Find("okButton", true)[0]).PerformClick();
+						});
+					Assert.IsType<AttachmentLookupForm>(dialogs.First());
+					Assert.Equal(1, mail.Attachments.Count);
+					mail.GetInspector.Close(Outlook.OlInspectorClose.olDiscard);
+				}
+			}
+		}
+
 		private static TreeNodeCollection Nodes(RecipientLookupForm form, string lookupOrTree)
 		{
 			object control = UI.Get<object>(form, lookupOrTree);
@@ -441,8 +469,7 @@ namespace JalteTor.Tests
 					CommandBar bar = word.CommandBars["JalteTor"];
 					CommandBar emailBar = word.CommandBars["JalteTor Email"];
 					Word.Document document = word.Documents.Add();
-					Word.Document wordMail = word.Documents.Add();
-					wordMail.ActiveWindow.EnvelopeVisible = true;
+					Word.Document wordMail = NewMail("Minutes").GetInspector.EditInWord(word);
 
 					document.Activate();
 					Assert.True(bar.Visible);

@@ -6,7 +6,8 @@
 // Scenes: Outlook: explorer, selection (two received mails and an appointment selected in the explorer), compose (a new
 // mail opened for writing), read (a received mail opened), appointment (an appointment opened), sent (a mail sent, so it
 // arrives in Sent Items); Word, Excel, PowerPoint: new (a new document), saved (a saved document, changed since),
-// wordmail (Word: a document window and a WordMail window, activated in turn).
+// wordmail (Word: a document window and a WordMail window - the Word editor of Outlook's inspector of a new mail being
+// written - activated in turn).
 // Button ids are the ribbon's: OpenButton, SendButton, AddRecipientButton, AddAttachmentButton, MenuNewCase,
 // MenuNewOrganisation, MenuNewIndividual; before the ribbon (version below 12, and Outlook's explorer) the host uses
 // the bar button whose Tag ends with the id. --answer: the dialogs the add-in opens are answered as a user would
@@ -211,6 +212,7 @@ namespace JalteTor.Examples.OfficeHost
 
 			StandInDocument document = NewDocument(application);
 			document.Text = "Minutes of the meeting";
+			Outlook.MailItem mail = null;
 			if (scene == "saved")
 			{
 				document.SaveAs(Path.Combine(Path.GetTempPath(), "Minutes" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".txt"));
@@ -218,8 +220,11 @@ namespace JalteTor.Examples.OfficeHost
 			}
 			else if (scene == "wordmail")
 			{
-				Word.Document wordMail = ((Word.Application)application).Documents.Add();
-				wordMail.ActiveWindow.EnvelopeVisible = true;
+				// behind the WordMail window: Outlook's inspector of a new mail being written, edited with Word
+				mail = (Outlook.MailItem)new Outlook.Application().CreateItem(Outlook.OlItemType.olMailItem);
+				mail.Subject = "Minutes";
+				Word.Document wordMail = mail.GetInspector.EditInWord((Word.Application)application);
+				mail.Display();
 				((Word.Document)document).Activate();
 				PrintBars("document window activated", application.CommandBars);
 				wordMail.Activate();
@@ -231,6 +236,8 @@ namespace JalteTor.Examples.OfficeHost
 			PrintBars("application", application.CommandBars);
 			foreach (StandInDocument open in (IEnumerable)application.GetType().GetProperty(host == "Word" ? "Documents" : host == "Excel" ? "Workbooks" : "Presentations").GetValue(application, null))
 				Console.WriteLine("document " + open.FullName + (open.Saved ? " (saved)" : " (unsaved)"));
+			if (mail != null)
+				PrintMail(mail);
 		}
 
 		private static StandInDocument NewDocument(StandInApplication application)

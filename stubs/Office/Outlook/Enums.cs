@@ -61,15 +61,6 @@ namespace Microsoft.Office.Interop.Outlook
 	}
 
 	/// <summary>
-	/// The editors of an inspector (olEditorWord: WordMail).
-	/// </summary>
-	public enum OlEditorType
-	{
-		olEditorHTML,
-		olEditorWord
-	}
-
-	/// <summary>
 	/// What Inspector.Close does with changes.
 	/// </summary>
 	public enum OlInspectorClose

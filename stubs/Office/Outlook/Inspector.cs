@@ -1,10 +1,12 @@
 // Stands in for Outlook's inspectors (Microsoft.Office.Interop.Outlook): the windows that show one item. An item's
-// Display (or Inspectors.Add) opens one and raises NewInspector; its editor is HTML (IsWordMail() false). Activate and
+// Display (or Inspectors.Add) opens one and raises NewInspector. Its editor is Outlook's own (IsWordMail() false), or,
+// after EditInWord, a window of Word (a WordMail window: activating it activates the inspector). Activate and
 // Close are both methods and events: as in Outlook, the events are reached through InspectorEvents_10_Event,
 // e.g. ((InspectorEvents_10_Event)inspector).Close += handler.
 using System.Collections;
 using System.Collections.Generic;
 using Microsoft.Office.Core;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Microsoft.Office.Interop.Outlook
 {
@@ -86,7 +88,7 @@ namespace Microsoft.Office.Interop.Outlook
 	{
 		private OutlookItem item;
 		private CommandBars commandBars = new CommandBars();
-		private OlEditorType editorType = OlEditorType.olEditorHTML;
+		private Word.Window wordEditor;
 		private InspectorEvents_10_ActivateEventHandler activateHandlers;
 		private InspectorEvents_10_CloseEventHandler closeHandlers;
 
@@ -132,7 +134,19 @@ namespace Microsoft.Office.Interop.Outlook
 		/// </summary>
 		public bool IsWordMail()
 		{
-			return editorType == OlEditorType.olEditorWord;
+			return wordEditor != null;
+		}
+
+		/// <summary>
+		/// Lets Word edit the item, as Outlook does when Word is its e-mail editor (stand-in only; before Display):
+		/// opens a document in Word whose window, showing the mail envelope, is this inspector's editor.
+		/// </summary>
+		public Word.Document EditInWord(Word.Application word)
+		{
+			Word.Document document = word.Documents.Add();
+			wordEditor = document.ActiveWindow;
+			wordEditor.Inspector = this;
+			return document;
 		}
 
 		/// <summary>

@@ -1,7 +1,9 @@
 // Stands in for Word (Microsoft.Office.Interop.Word): the host Application with its documents and windows,
-// and the events WindowActivate and WindowDeactivate that a window's activation raises.
+// and the events WindowActivate and WindowDeactivate that a window's activation raises. A WordMail window (opened by
+// Outlook's Inspector.EditInWord) shows the mail envelope; activating it activates its Outlook inspector.
 using System.Collections;
 using Microsoft.Office.Core;
+using Outlook = Microsoft.Office.Interop.Outlook;
 
 namespace Microsoft.Office.Interop.Word
 {
@@ -151,7 +153,7 @@ namespace Microsoft.Office.Interop.Word
 	public class Window
 	{
 		private Document document;
-		private bool envelopeVisible;
+		private Outlook.Inspector inspector;
 
 		internal Window(Document document)
 		{
@@ -159,20 +161,32 @@ namespace Microsoft.Office.Interop.Word
 		}
 
 		/// <summary>
-		/// Gets or sets whether the window shows a mail envelope: true when Word edits an Outlook mail (WordMail).
+		/// Gets whether the window shows a mail envelope: true when it edits the mail of an Outlook inspector (WordMail).
 		/// </summary>
 		public bool EnvelopeVisible
 		{
-			get { return envelopeVisible; }
-			set { envelopeVisible = value; }
+			get { return inspector != null; }
 		}
 
 		/// <summary>
-		/// Activates the window: Word raises WindowDeactivate for the window that was active and WindowActivate for this one.
+		/// Sets the Outlook inspector whose editor the window is.
+		/// </summary>
+		internal Outlook.Inspector Inspector
+		{
+			set { inspector = value; }
+		}
+
+		/// <summary>
+		/// Activates the window: Word raises WindowDeactivate for the window that was active and WindowActivate for this
+		/// one; a WordMail window's inspector becomes Outlook's active inspector.
 		/// </summary>
 		public void Activate()
 		{
 			document.Host.Activate(document);
+			if (inspector != null)
+			{
+				inspector.Activate();
+			}
 		}
 	}
 }
