@@ -224,7 +224,7 @@ namespace JalteTor.Tests
 			using (SendToJalteTorEnvironment environment = new SendToJalteTorEnvironment())
 			using (MainForm mainForm = new MainForm(environment.Platform))
 			{
-				mainForm.ProcessArguments(new string[] { environment.AddFile("letter.txt"), "searchParam=Supply" });
+				mainForm.ProcessArguments(new string[] { environment.AddFile("letter.txt"), "searchParam=Nordlys Trading Ltd" });
 				mainForm.Show();
 				Records(mainForm)[0].TreeView.SelectedNode = Records(mainForm)[0];
 				Assert.True(UI.Get<Button>(mainForm, "importButton").Enabled);

@@ -498,7 +498,8 @@ namespace JalteTor.Stubs.JalteTorPlatform
 		#region Records and documents
 
 		/// <summary>
-		/// Gets the cases ("number - subject") or the clients whose caption holds the text (any case; "" = all).
+		/// Gets the cases ("number - subject") whose number, case type, involved party or subject holds the text, or the
+		/// clients whose name holds it (any case; "" = all).
 		/// </summary>
 		public RecordViewData SearchRecords(JalteTorLookupMode lookupMode, string searchText)
 		{
@@ -508,7 +509,7 @@ namespace JalteTor.Stubs.JalteTorPlatform
 				foreach (XmlElement caseElement in Data.SelectNodes("Cases/Case"))
 				{
 					string caption = caseElement.GetAttribute("Number") + " - " + caseElement.GetAttribute("Subject");
-					if (Matches(caption, searchText))
+					if (Matches(string.Join("\n", caseElement.GetAttribute("Number"), caseElement.GetAttribute("CaseType"), caseElement.GetAttribute("InvolvedParty"), caseElement.GetAttribute("Subject")), searchText))
 						records.Records.AddRecordsRow(caseElement.GetAttribute("ID"), caption, caption, "", "Case",
 							caseElement.GetAttribute("Number"), caseElement.GetAttribute("CaseType"),
 							caseElement.GetAttribute("InvolvedParty"), caseElement.GetAttribute("Subject"));
