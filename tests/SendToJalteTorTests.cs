@@ -344,5 +344,44 @@ namespace JalteTor.Tests
 				Assert.True(mainForm.IsDisposed);
 			}
 		}
+
+		[Fact]
+		public void FilesNeverShownAreImportedWithThePlatformsDefaultsAndTheShownOneWithItsOwnValues()
+		{
+			using (SendToJalteTorEnvironment environment = new SendToJalteTorEnvironment())
+			using (MainForm mainForm = new MainForm(environment.Platform))
+			{
+				mainForm.ProcessArguments(new string[] { environment.AddFile("first.txt"), environment.AddFile("second.txt"), "searchParam=Supply" });
+				mainForm.Show();
+				ComboBox status = UI.Get<ComboBox>(UI.Get<ImportItemPropertiesControl>(mainForm, "importItemPropertiesControl"), "statusComboBox");
+				status.SelectedIndex = status.FindStringExact("Final");
+				Records(mainForm)[0].TreeView.SelectedNode = Records(mainForm)[0];
+				UI.Call(mainForm, "importButton_Click");
+
+				Assert.Equal(new[] { "first.txt DC1 ST2 |Normal|Legal", "second.txt DC1 ST1 |Normal|Legal" },
+					environment.Imports("K1").Single().SelectNodes("Item").Cast<XmlElement>().Select(i => i.GetAttribute("Subject") + " " +
+						i.GetAttribute("ClassID") + " " + i.GetAttribute("StatusID") + " " +
+						string.Join("|", i.SelectNodes("CustomField").Cast<XmlElement>().Select(f => f.InnerText))).OrderBy(s => s));
+			}
+		}
+
+		[Fact]
+		public void ImportIsDisabledWhileAnItemLacksItsRequiredSubject()
+		{
+			using (SendToJalteTorEnvironment environment = new SendToJalteTorEnvironment())
+			using (MainForm mainForm = new MainForm(environment.Platform))
+			{
+				mainForm.ProcessArguments(new string[] { environment.AddFile("letter.txt"), "searchParam=Supply" });
+				mainForm.Show();
+				Records(mainForm)[0].TreeView.SelectedNode = Records(mainForm)[0];
+				TextBox subject = UI.Get<TextBox>(UI.Get<ImportItemPropertiesControl>(mainForm, "importItemPropertiesControl"), "subjectTextBox");
+				Button import = UI.Get<Button>(mainForm, "importButton");
+
+				subject.Text = "";
+				Assert.False(import.Enabled);
+				subject.Text = "Letter";
+				Assert.True(import.Enabled);
+			}
+		}
 	}
 }

@@ -5,7 +5,9 @@
  * settings name, or from the settings. The sign-in is plain: a user name and password listed in the
  * data. OpenJalteTor and CreateItem write what was asked into JalteTorPlatform.log beside the data;
  * Import stores each import in Store/<destination ID>/<number>/ beside the data: the items' files
- * and an Import.xml manifest with their values and the notification recipients.
+ * and an Import.xml manifest with their values and the notification recipients; a class, status or
+ * custom field value that an item leaves open gets the platform's default, as the import panel
+ * shows it.
  */
 #region using
 
@@ -685,9 +687,10 @@ namespace JalteTor.Stubs.JalteTorPlatform
 		}
 
 		/// <summary>
-		/// Copies an item's file or mail into the folder and writes its values.
+		/// Copies an item's file or mail into the folder and writes its values, with the defaults
+		/// for those it leaves open.
 		/// </summary>
-		private static void WriteItem(XmlWriter writer, AbstractImportItem item, string folder, int number)
+		private void WriteItem(XmlWriter writer, AbstractImportItem item, string folder, int number)
 		{
 			writer.WriteStartElement("Item");
 			ImportDocument document = item as ImportDocument;
@@ -699,8 +702,10 @@ namespace JalteTor.Stubs.JalteTorPlatform
 				File.Copy(document.FilePath, Path.Combine(folder, fileName));
 				writer.WriteAttributeString("Kind", "Document");
 				writer.WriteAttributeString("Source", document.FilePath);
-				writer.WriteAttributeString("ClassID", document.ClassID);
-				writer.WriteAttributeString("StatusID", document.StatusID);
+				writer.WriteAttributeString("ClassID", string.IsNullOrEmpty(document.ClassID) && QuerySupport("DocumentClasses")
+					? DefaultID(GetDocumentTypes()) : document.ClassID);
+				writer.WriteAttributeString("StatusID", string.IsNullOrEmpty(document.StatusID)
+					? DefaultID(GetDocumentStatuses()) : document.StatusID);
 			}
 			else
 			{
@@ -729,10 +734,41 @@ namespace JalteTor.Stubs.JalteTorPlatform
 			{
 				writer.WriteStartElement("CustomField");
 				writer.WriteAttributeString("Number", (i + 1).ToString());
-				writer.WriteString(item.CustomFields[i]);
+				writer.WriteString(CustomFieldValue(item.CustomFields[i], i + 1));
 				writer.WriteEndElement();
 			}
 			writer.WriteEndElement();
+		}
+
+		/// <summary>
+		/// Gets the ID of a list's default value as the import panel picks it: the value the list
+		/// names, else the first by name; <b>null</b> for an empty list.
+		/// </summary>
+		private static string DefaultID(ListType list)
+		{
+			ListValueType first = null;
+			foreach (ListValueType entry in list.ListEntries)
+			{
+				if (entry.ID == list.DefaultValue.ID)
+					return entry.ID;
+				if (first == null || string.Compare(entry.Name, first.Name) < 0)
+					first = entry;
+			}
+			return first == null ? null : first.ID;
+		}
+
+		/// <summary>
+		/// Gets an item's value of a custom field, or the field's default where the item leaves it
+		/// open as the import panel does: a text field's with no value, a list field's also with "".
+		/// </summary>
+		private string CustomFieldValue(string value, int number)
+		{
+			foreach (CustomField field in GetCustomFields())
+			{
+				if (field.FieldNumber == number && (value == null || (value == "" && field.FieldIsComboBox)))
+					return field.DefaultValue;
+			}
+			return value;
 		}
 
 		#endregion

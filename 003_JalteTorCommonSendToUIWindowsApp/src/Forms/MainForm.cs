@@ -137,16 +137,16 @@ namespace JalteTor.Common.SendTo.UI.WindowsApplication.Forms
 				| System.Windows.Forms.AnchorStyles.Right)));
 			this.importItemPropertiesControl.Location = new System.Drawing.Point(8, 318);
 			this.importItemPropertiesControl.Name = "importItemPropertiesControl";
-			this.importItemPropertiesControl.Size = new System.Drawing.Size(640, 194);
+			this.importItemPropertiesControl.Size = new System.Drawing.Size(608, 194);
 			this.importItemPropertiesControl.TabIndex = 1;
 			this.importItemPropertiesControl.ImportItemsChanged += new System.EventHandler(this.importItemPropertiesControl_ImportItemsChanged);
 			// 
 			// importButton
 			// 
 			this.importButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.importButton.Location = new System.Drawing.Point(664, 318);
+			this.importButton.Location = new System.Drawing.Point(632, 318);
 			this.importButton.Name = "importButton";
-			this.importButton.Size = new System.Drawing.Size(88, 23);
+			this.importButton.Size = new System.Drawing.Size(120, 23);
 			this.importButton.TabIndex = 2;
 			this.importButton.Text = "Import";
 			this.importButton.Click += new System.EventHandler(this.importButton_Click);
@@ -154,9 +154,9 @@ namespace JalteTor.Common.SendTo.UI.WindowsApplication.Forms
 			// settingsButton
 			// 
 			this.settingsButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.settingsButton.Location = new System.Drawing.Point(664, 459);
+			this.settingsButton.Location = new System.Drawing.Point(632, 459);
 			this.settingsButton.Name = "settingsButton";
-			this.settingsButton.Size = new System.Drawing.Size(88, 23);
+			this.settingsButton.Size = new System.Drawing.Size(120, 23);
 			this.settingsButton.TabIndex = 4;
 			this.settingsButton.Text = "Settings...";
 			this.settingsButton.Click += new System.EventHandler(this.settingsButton_Click);
@@ -164,9 +164,9 @@ namespace JalteTor.Common.SendTo.UI.WindowsApplication.Forms
 			// notifyButton
 			// 
 			this.notifyButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.notifyButton.Location = new System.Drawing.Point(664, 349);
+			this.notifyButton.Location = new System.Drawing.Point(632, 349);
 			this.notifyButton.Name = "notifyButton";
-			this.notifyButton.Size = new System.Drawing.Size(88, 23);
+			this.notifyButton.Size = new System.Drawing.Size(120, 23);
 			this.notifyButton.TabIndex = 3;
 			this.notifyButton.Text = "Notify...";
 			this.notifyButton.Click += new System.EventHandler(this.notifyButton_Click);
@@ -297,12 +297,22 @@ namespace JalteTor.Common.SendTo.UI.WindowsApplication.Forms
 		}
 
 		/// <summary>
-		/// Enables Import when there are items and a destination.
+		/// Enables Import when there are items and a destination, and each item has what the
+		/// properties panel marks as required: a subject, and a journal key (its own or its
+		/// destination's) where the platform makes journal keys mandatory.
 		/// </summary>
 		private void UpdateImportButton()
 		{
-			this.importButton.Enabled = this.importItemPropertiesControl.ImportItems.Length > 0 &&
-				this.destinationLookupControl.SelectedRecord != null;
+			AbstractImportItem[] items = this.importItemPropertiesControl.ImportItems;
+			bool journalKeysMandatory = this.platformExtension.QuerySupport("JournalKeys") && this.platformExtension.JournalKeysMandatory;
+			bool complete = items.Length > 0;
+			foreach (AbstractImportItem item in items)
+			{
+				if (string.IsNullOrWhiteSpace(item.Subject) ||
+					(journalKeysMandatory && !item.InheritJournalKey && string.IsNullOrEmpty(item.JournalKeyID)))
+					complete = false;
+			}
+			this.importButton.Enabled = complete && this.destinationLookupControl.SelectedRecord != null;
 		}
 
 		/// <summary>
