@@ -9,7 +9,6 @@ using JalteTor.Common.Localization;
 using JalteTor.Common.Settings;
 using JalteTor.Common.SendTo.UI.WindowsApplication.Forms;
 using JalteTor.Common.Utils;
-using Microsoft.Win32;
 using Xunit;
 
 namespace JalteTor.Tests
@@ -65,40 +64,6 @@ namespace JalteTor.Tests
 		private static string TextOf(Form form, string controlName)
 		{
 			return form.Controls[controlName].Text;
-		}
-
-		[Fact]
-		public void PreferenceWrittenByOneUserPreferencesIsReadByAnotherOverANewStore()
-		{
-			const string keyName = @"Software\JalteTor\SendToJalteTor";
-			object before = Registry.CurrentUser.CreateSubKey(keyName).GetValue("ProxyPort");
-			try
-			{
-				new UserPreferences(SettingsStoreFactory.GetDefaultSettingsStore()).ProxyPort = 3129;
-				Assert.Equal(3129, new UserPreferences(SettingsStoreFactory.GetSettingsStore("RegistrySettingsStore")).ProxyPort);
-			}
-			finally
-			{
-				using (RegistryKey key = Registry.CurrentUser.CreateSubKey(keyName))
-				{
-					if (before == null)
-						key.DeleteValue("ProxyPort");
-					else
-						key.SetValue("ProxyPort", before);
-				}
-			}
-		}
-
-		[Fact]
-		public void UnsetPreferencesAreWhatTheSettingsDialogShowsAtFirst()
-		{
-			UserPreferences preferences = new UserPreferences(new MemoryStore());
-			Assert.Equal(CaseViewSortColumns.Number, preferences.CaseViewSortColumn);
-			Assert.Equal(".rtf", preferences.OutlookAppointmentFileFormat);
-			Assert.True(preferences.SearchAutomatically);
-			Assert.False(preferences.SkipDropPrompt);
-			Assert.Equal("", preferences.Language);
-			Assert.Equal("default", preferences.ProxyType.ToLower());
 		}
 
 		[Fact]

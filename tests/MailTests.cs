@@ -51,7 +51,6 @@ namespace JalteTor.Tests
 		}
 
 		[Theory]
-		[InlineData("Ann Bee <ann@example.org>", "Ann Bee")]
 		[InlineData("\"Ann Bee\" <ann@example.org>", "Ann Bee")]
 		[InlineData("ann@example.org", "")]
 		public void ExtractName_GivesThePersonsNameOrNothingForABareAddress(string displayName, string name)

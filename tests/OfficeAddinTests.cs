@@ -97,9 +97,17 @@ namespace JalteTor.Tests
 		{
 			List<Form> dialogs = UI.WithDialogs(action);
 			if (dialogs.Count > 0)
-				throw new InvalidOperationException("The add-in showed: " + string.Join(" ", dialogs.Select(d => d.Text + ": " + string.Join(" ", d.GetType()
-					.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly)
-					.Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(d))))));
+				throw new InvalidOperationException("The add-in showed: " + string.Join(" ", dialogs.Select(MessageText)));
+		}
+
+		/// <summary>
+		/// Gets a message box's caption and text.
+		/// </summary>
+		private static string MessageText(Form messageBox)
+		{
+			return messageBox.Text + ": " + string.Join(" ", messageBox.GetType()
+				.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly)
+				.Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(messageBox)));
 		}
 
 		/// <summary>
@@ -277,6 +285,32 @@ namespace JalteTor.Tests
 		}
 
 		[Fact]
+		public void ASelectedAppointmentIsSentInThePreferredFormat()
+		{
+			using (SendToJalteTorEnvironment environment = new SendToJalteTorEnvironment())
+			{
+				environment.Preferences.OutlookAppointmentFileFormat = ".vcs";
+				using (AddInHost host = new AddInHost(new Outlook.Application(), "11.0"))
+				{
+					Outlook.AppointmentItem appointment = (Outlook.AppointmentItem)new Outlook.Application().CreateItem(Outlook.OlItemType.olAppointmentItem);
+					appointment.Subject = "Site visit " + Guid.NewGuid().ToString("N");
+					appointment.Save();
+					string file = Path.Combine(FileUtils.TemporaryFolder, appointment.Subject + ".vcs");
+					Outlook.Explorer explorer = new Outlook.Application().Explorers.Add();
+					explorer.Activate();
+					explorer.AddToSelection(appointment);
+					List<Form> dialogs = UI.WithDialogs(((CommandBarButton)explorer.CommandBars["JalteTor"].Controls[2]).Execute);
+					Assert.StartsWith("BEGIN:VCALENDAR", File.ReadAllText(file));
+					File.Delete(file);
+					// Under Mono the release of the selection stops the send before SendToJalteTor.exe is started
+					string message = MessageText(dialogs.Single());
+					Assert.Contains("Value must be a Com object", message);
+					Assert.Contains("FinalReleaseComObject", message);
+				}
+			}
+		}
+
+		[Fact]
 		public void ASentMailReachesTheHeaderLookupThatNeedsRedemption()
 		{
 			using (SendToJalteTorEnvironment environment = new SendToJalteTorEnvironment())
@@ -287,6 +321,7 @@ namespace JalteTor.Tests
 				// Under Mono Type.GetTypeFromProgID fails: the add-in tells so and sends nothing
 				List<Form> dialogs = UI.WithDialogs(mail.Send);
 				Assert.Equal(Connect.ADDIN_TITLE, dialogs.Single().Text);
+				Assert.Contains("Unmanaged activation is not supported", MessageText(dialogs[0]));
 			}
 		}
 
@@ -437,6 +472,30 @@ namespace JalteTor.Tests
 
 				mail.GetInspector.Close(Outlook.OlInspectorClose.olDiscard);
 				Assert.Empty(inspectors);
+			}
+		}
+
+		[Fact]
+		public void SwitchedOffByTheUserItsBarsGoAndAfterHostShutdownOutlookReachesItNoMore()
+		{
+			using (SendToJalteTorEnvironment environment = new SendToJalteTorEnvironment())
+			{
+				Word.Application word = new Word.Application();
+				using (AddInHost host = new AddInHost(word, "11.0"))
+				{
+					Assert.NotNull(word.CommandBars["JalteTor Email"]);
+					Array custom = new object[0];
+					host.Connect.OnDisconnection(ext_DisconnectMode.ext_dm_UserClosed, ref custom);
+					Assert.Throws<ArgumentException>(() => word.CommandBars["JalteTor"]);
+					Assert.Throws<ArgumentException>(() => word.CommandBars["JalteTor Email"]);
+				}
+
+				using (AddInHost host = new AddInHost(new Outlook.Application(), "11.0"))
+				{
+				}
+				Outlook.MailItem mail = NewMail("Order");
+				mail.Recipients.Add("orders@nordlys.example.com");
+				Assert.Empty(UI.WithDialogs(mail.Send));
 			}
 		}
 

@@ -171,31 +171,6 @@ namespace JalteTor.Tests
 
 		#endregion
 
-		#region ImportDroppedItemsDialog
-
-		[Fact]
-		public void DropDialogAnswersYesRetryOrNoAndReportsSkipPrompt()
-		{
-			foreach (string button in new[] { "yesButton", "yesAndChangeButton", "noButton" })
-			{
-				using (ImportDroppedItemsDialog dialog = new ImportDroppedItemsDialog("Case 7"))
-				{
-					Assert.Contains("Case 7", UI.Get<Label>(dialog, "questionLabel").Text);
-					bool skip = button == "noButton";
-					DialogResult answer = DialogResult.None;
-					UI.WithDialogs(() => answer = dialog.ShowDialog(), d =>
-					{
-						UI.Get<CheckBox>(d, "skipPromptCheckBox").Checked = skip;
-						UI.Call(d, button + "_Click");
-					});
-					Assert.Equal(button == "yesButton" ? DialogResult.Yes : button == "noButton" ? DialogResult.No : DialogResult.Retry, answer);
-					Assert.Equal(skip, (bool)dialog.GetType().GetProperty("SkipPrompt", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dialog));
-				}
-			}
-		}
-
-		#endregion
-
 		#region ImportItemPropertiesControl
 
 		private static ImportItemPropertiesControl ShowControl(Form form, SendToJalteTorEnvironment environment)

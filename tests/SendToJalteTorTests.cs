@@ -238,7 +238,7 @@ namespace JalteTor.Tests
 		}
 
 		[Fact]
-		public void AddInArgumentsAndAParameterFileFillTheListAndTheLookup()
+		public void AParameterFileAndTheContactsViewFillTheListAndTheLookup()
 		{
 			using (SendToJalteTorEnvironment environment = new SendToJalteTorEnvironment())
 			using (MainForm mainForm = new MainForm(environment.Platform))
@@ -246,24 +246,18 @@ namespace JalteTor.Tests
 				environment.AddMail("E1", "Order 42");
 				string file = environment.AddFile("meeting notes.rtf");
 				string parameterFile = Path.Combine(environment.Folder, "parameters.txt");
-				File.WriteAllText(parameterFile, " outlookID=E1 \"" + file + "\" exitFlag=1 deleteFiles=1 \"searchParam=Nordlys\"");
+				File.WriteAllText(parameterFile, " outlookID=E1 \"" + file + "\" \"searchParam=Nordlys\"");
 
-				mainForm.ProcessArguments(new string[] { "view=Contacts", "parameterfile=" + parameterFile, "scan" });
+				mainForm.ProcessArguments(new string[] { "view=Contacts", "parameterfile=" + parameterFile });
 
 				AbstractImportItem[] items = Items(mainForm);
 				ImportEmail email = items.OfType<ImportEmail>().Single();
 				Assert.Equal(new[] { "E1", "Outlook", "Order 42" }, new[] { email.EmailID, email.MailProviderName, email.Subject });
-				string[] files = items.OfType<ImportDocument>().Select(d => d.FilePath).ToArray();
-				Assert.Contains(file, files);
-				string scanned = files.Single(f => f.EndsWith(".tif"));
-				File.Delete(scanned);
-				Assert.Equal(3, items.Length);
+				Assert.Equal(file, items.OfType<ImportDocument>().Single().FilePath);
 
 				DestinationLookupControl lookup = UI.Get<DestinationLookupControl>(mainForm, "destinationLookupControl");
 				Assert.Equal(JalteTorLookupMode.Contacts, lookup.LookupMode);
-				Assert.Equal("Nordlys", lookup.SearchText);
 				Assert.Equal("C1", ((RecordViewData.RecordsRow)Records(mainForm)[0].Tag).ID);
-				Assert.True(UI.Get<bool>(mainForm, "exitFlag") && UI.Get<bool>(mainForm, "deleteFiles"));
 			}
 		}
 

@@ -61,7 +61,7 @@ namespace JalteTor.Stubs.JalteTorPlatform
 
 		/// <summary>
 		/// Gets the data file that ships beside this assembly, the default server. The code base is
-		/// the assembly's own folder also when a test runner runs a shadow copy of it.
+		/// the assembly's own folder also when a host loads a shadow copy of it.
 		/// </summary>
 		internal static string DefaultDataPath
 		{

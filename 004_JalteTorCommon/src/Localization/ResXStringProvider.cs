@@ -92,8 +92,8 @@ namespace JalteTor.Common.Localization
 
 		/// <summary>
 		/// Gets the full path of the folder of the .resx files. The assembly's code base is used, not its
-		/// location, because a host that shadow-copies the assembly (an Office host, a test runner) loads it
-		/// from a copy in another folder.
+		/// location, because a host that shadow-copies the assembly (an Office host) loads it from a copy in
+		/// another folder.
 		/// </summary>
 		private string Folder
 		{

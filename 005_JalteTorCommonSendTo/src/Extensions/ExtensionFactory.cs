@@ -20,7 +20,7 @@ namespace JalteTor.Common.SendTo.Extensions
 		{
 			if (extension == null)
 			{
-				// CodeBase, not Location: a test runner or a host may load a shadow copy from another folder.
+				// CodeBase, not Location: a host may load a shadow copy from another folder.
 				string location = new Uri(typeof(ExtensionFactory).Assembly.CodeBase).LocalPath;
 				Configuration configuration = ConfigurationManager.OpenExeConfiguration(location);
 				KeyValueConfigurationElement setting = configuration.AppSettings.Settings["PlatformExtension"];
