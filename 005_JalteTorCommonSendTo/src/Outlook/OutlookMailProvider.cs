@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using JalteTor.Common.Gdf.Entities;
@@ -65,16 +66,7 @@ namespace JalteTor.Common.SendTo.Outlook
 		/// <param name="dragEventArgs">The drag</param>
 		public override IDNameTupletType[] GetDroppedMailSummaries(DragEventArgs dragEventArgs)
 		{
-			List<IDNameTupletType> summaries = new List<IDNameTupletType>();
-			foreach (object item in new OutlookApplication().ActiveExplorer().Selection)
-			{
-				MailItem mailItem = item as MailItem;
-				if (mailItem != null)
-				{
-					summaries.Add(GetSummary(mailItem.EntryID, mailItem));
-				}
-			}
-			return summaries.ToArray();
+			return GetSummaries(new OutlookApplication().ActiveExplorer().Selection);
 		}
 
 		/// <summary>
@@ -82,17 +74,8 @@ namespace JalteTor.Common.SendTo.Outlook
 		/// </summary>
 		public override IDNameTupletType[] GetMailSummaries()
 		{
-			List<IDNameTupletType> summaries = new List<IDNameTupletType>();
 			MAPIFolder inbox = new OutlookApplication().Session.GetDefaultFolder(OlDefaultFolders.olFolderInbox);
-			foreach (object item in inbox.Items)
-			{
-				MailItem mailItem = item as MailItem;
-				if (mailItem != null)
-				{
-					summaries.Add(GetSummary(mailItem.EntryID, mailItem));
-				}
-			}
-			return summaries.ToArray();
+			return GetSummaries(inbox.Items);
 		}
 
 		/// <summary>
@@ -136,6 +119,20 @@ namespace JalteTor.Common.SendTo.Outlook
 				return (MailItem)session.GetItemFromID(ids[0], ids[1]);
 			}
 			return (MailItem)session.GetItemFromID(ids[0]);
+		}
+
+		private static IDNameTupletType[] GetSummaries(IEnumerable items)
+		{
+			List<IDNameTupletType> summaries = new List<IDNameTupletType>();
+			foreach (object item in items)
+			{
+				MailItem mailItem = item as MailItem;
+				if (mailItem != null)
+				{
+					summaries.Add(GetSummary(mailItem.EntryID, mailItem));
+				}
+			}
+			return summaries.ToArray();
 		}
 
 		private static IDNameTupletType GetSummary(string emailID, MailItem mailItem)
