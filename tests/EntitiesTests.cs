@@ -23,6 +23,11 @@ namespace JalteTor.Tests
 			Assert.Equal("2026-0042", caseBack.CaseNumber);
 			Assert.Equal(2, caseBack.Instructions.Count);
 			Assert.Equal("File the invoice", caseBack.Instructions[1]);
+
+			// The identifier is an attribute, as ReferenceCount is
+			caseType.ID = "C-17";
+			Assert.Contains("ID=\"C-17\"", caseType.Xml);
+			Assert.Equal("C-17", CaseType.FromXml("<gdf:CaseType xmlns:gdf=\"http://rep.jaltetor.net/gdf/xml/schemas/\" ID=\"C-17\" ReferenceCount=\"2\" />").ID);
 		}
 	}
 }

@@ -447,6 +447,23 @@ namespace JalteTor.Tests
 				ListView contacts = UI.Get<ListView>(form, "caseContactListView");
 				Assert.Equal(new[] { "Frank Iversen", "Gro Jensen" }, contacts.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray());
 			}
+
+			// Without target groups the case contacts tab comes second
+			using (SendToJalteTorEnvironment environment = new SendToJalteTorEnvironment())
+			{
+				File.WriteAllText(environment.DataFile, File.ReadAllText(environment.DataFile).Replace("<Feature Name=\"TargetGroups\" />", ""));
+				using (RecipientLookupForm form = new RecipientLookupForm(false, environment.Platform, "D3"))
+				{
+					form.Show();
+					TabControl tabs = UI.Get<TabControl>(form, "recipientTabControl");
+					Assert.Equal(2, tabs.TabPages.Count);
+					tabs.SelectedIndex = 1;
+					ListView contacts = UI.Get<ListView>(form, "caseContactListView");
+					contacts.Items[0].Selected = true;
+					UI.WithDialogs(() => UI.Call(form, "toButton_Click"), f => f.DialogResult = DialogResult.OK);
+					Assert.Equal("Frank Iversen", UI.Get<TextBox>(form, "toTextBox").Text);
+				}
+			}
 		}
 
 		#endregion

@@ -285,6 +285,20 @@ namespace JalteTor.Tests
 				Assert.Equal("1.1 Contracts", shown);
 				Assert.True(item.InheritJournalKey);
 			}
+
+			// An item with its own journal key shown first; the platform set again
+			using (SendToJalteTorEnvironment environment = new SendToJalteTorEnvironment())
+			using (Form form = new Form())
+			{
+				ImportItemPropertiesControl control = ShowControl(form, environment);
+				ImportDocument document = new ImportDocument();
+				document.FilePath = document.Subject = environment.AddFile("a.txt");
+				document.InheritJournalKey = false;
+				document.JournalKeyName = "1.1 Contracts";
+				control.AddFile(document);
+				control.PlatformExtension = environment.Platform;
+				Assert.Equal("1.1 Contracts", UI.Get<Label>(control, "journalKeyValueLabel").Text);
+			}
 		}
 
 		[Fact]

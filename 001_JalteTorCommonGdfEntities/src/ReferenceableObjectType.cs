@@ -89,6 +89,7 @@ public class ReferenceableObjectType {
     
     private string __ReferenceCount;
 
+    [System.Xml.Serialization.XmlAttribute(Namespace="http://rep.jaltetor.net/gdf/xml/schemas/", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     public string ID {
         get { return __ID; }
         set { __ID = value; }

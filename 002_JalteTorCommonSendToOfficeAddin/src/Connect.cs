@@ -627,6 +627,12 @@ namespace JalteTor.Common.SendTo.OfficeAddin
             {
                 if (!ConnectionEstablished())
                 {
+                    if (newOutlookObject)
+                    {
+                        Marshal.FinalReleaseComObject(inspector);
+                        Marshal.FinalReleaseComObject(mailItem);
+                        Marshal.FinalReleaseComObject(officeObject);
+                    }
                     return;
                 }
 
@@ -780,6 +786,12 @@ namespace JalteTor.Common.SendTo.OfficeAddin
             {
                 if (!ConnectionEstablished())
                 {
+                    if (newOutlookObject)
+                    {
+                        Marshal.FinalReleaseComObject(inspector);
+                        Marshal.FinalReleaseComObject(mailItem);
+                        Marshal.FinalReleaseComObject(officeObject);
+                    }
                     return;
                 }
 
@@ -1139,6 +1151,8 @@ namespace JalteTor.Common.SendTo.OfficeAddin
                     }
                 }
             }
+
+            Marshal.ReleaseComObject(safeMailItem);
 
             return searchName;
         }

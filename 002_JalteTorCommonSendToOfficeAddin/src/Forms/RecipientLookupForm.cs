@@ -466,7 +466,7 @@ namespace JalteTor.Common.SendTo.OfficeAddin.Forms
 				}
 			}
 			// if the target groups tab is visible
-			else if (this.recipientTabControl.SelectedIndex == 1)
+			else if (this.recipientTabControl.SelectedTab == this.targetGroupTabPage)
 			{
 				// GetCheckedNodes walks each root depth-first, so checked groups are found at any
 				// nesting level.
@@ -494,7 +494,7 @@ namespace JalteTor.Common.SendTo.OfficeAddin.Forms
 				AdjustAddButtons();
 			}
 			// if the case contacts tab is visible
-			else if (this.recipientTabControl.SelectedIndex == 2)
+			else if (this.recipientTabControl.SelectedTab == this.caseContactTabPage)
 			{
 				// With nothing selected, nothing is added and the text boxes and OK button stay as
 				// they were.
@@ -647,7 +647,7 @@ namespace JalteTor.Common.SendTo.OfficeAddin.Forms
 				addButtonEnabled = (checkedRecords > 0);
 				this.toButton.Enabled = this.ccButton.Enabled = this.bccButton.Enabled = addButtonEnabled;
 			}
-			else if (this.recipientTabControl.SelectedIndex == 1)
+			else if (this.recipientTabControl.SelectedTab == this.targetGroupTabPage)
 			{
 				addButtonEnabled = (this.checkedTargetGroups > 0);
 				// Group members are always added as blind copies, so To and Cc stay disabled on
@@ -655,7 +655,7 @@ namespace JalteTor.Common.SendTo.OfficeAddin.Forms
 				this.toButton.Enabled = this.ccButton.Enabled = false;
 				this.bccButton.Enabled = addButtonEnabled;
 			}
-			else if (this.recipientTabControl.SelectedIndex == 2)
+			else if (this.recipientTabControl.SelectedTab == this.caseContactTabPage)
 			{
 				this.toButton.Enabled = this.ccButton.Enabled = this.bccButton.Enabled = (this.caseContactListView.SelectedItems.Count > 0);
 			}
@@ -835,7 +835,7 @@ namespace JalteTor.Common.SendTo.OfficeAddin.Forms
 			}
 			catch (Exception ex)
 			{
-				Logger.Error(ex.ToString());
+				MessageBox.Show(ex.ToString(), Connect.ADDIN_TITLE);
 			}
 		}
 
@@ -870,9 +870,9 @@ namespace JalteTor.Common.SendTo.OfficeAddin.Forms
 
 		private void recipientTabControl_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if (this.recipientTabControl.SelectedIndex == 1)
+			if (this.recipientTabControl.SelectedTab == this.targetGroupTabPage)
 				this.LoadTargetGroups();
-			else if (this.recipientTabControl.SelectedIndex == 2)
+			else if (this.recipientTabControl.SelectedTab == this.caseContactTabPage)
 				this.LoadCaseContacts();
 
 			this.AdjustAddButtons();

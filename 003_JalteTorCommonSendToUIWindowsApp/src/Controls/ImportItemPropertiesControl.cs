@@ -1059,7 +1059,7 @@ namespace JalteTor.Common.SendTo.UI.WindowsApplication.Controls
 				localizer.TranslateMenu(this, this.itemContextMenu);
 
 				// Some special tip handling
-				if (!string.IsNullOrEmpty(journalKeyValueLabel.Text) && journalKeyValueLabel.Text == journalKeyValueLabel.Tag.ToString())
+				if (!string.IsNullOrEmpty(journalKeyValueLabel.Text) && journalKeyValueLabel.Text == (string)journalKeyValueLabel.Tag)
 				{
 					journalKeyValueLabel.Text = stringProvider.GetString("String.InheritedJournalKeyTip");
 					journalKeyValueLabel.Tag = journalKeyValueLabel.Text;
@@ -1165,6 +1165,7 @@ namespace JalteTor.Common.SendTo.UI.WindowsApplication.Controls
 			// below leave the item alone.
 			updatingProperties = true;
 			using (new WaitCursor())
+			try
 			{
 				// The panel is filled only for exactly one selected item; no selection or several
 				// selected items take the else branch, which clears and disables it.
@@ -1351,8 +1352,11 @@ namespace JalteTor.Common.SendTo.UI.WindowsApplication.Controls
 					this.field3ComboBox.SelectedItem = null;
 					this.field3ComboBox.Enabled = false;
 				}
-				// Cleared only after every control has been written, so later user edits are saved
-				// again.
+			}
+			finally
+			{
+				// Cleared only after every control has been written, or when filling fails, so
+				// later user edits are saved again.
 				updatingProperties = false;
 			}
 		}

@@ -71,6 +71,11 @@ namespace JalteTor.Common.SendTo.UI.WindowsApplication.Forms
 				components.Dispose();
 			}
 			base.Dispose(disposing);
+			if (disposing && boldFont != null)
+			{
+				boldFont.Dispose();
+				boldItalicFont.Dispose();
+			}
 		}
 		#endregion
 
