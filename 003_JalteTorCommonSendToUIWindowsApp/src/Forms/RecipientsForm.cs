@@ -404,7 +404,6 @@ namespace JalteTor.Common.SendTo.UI.WindowsApplication.Forms
 			{
 				ArrayList checkedRows = GetCheckedRecords();
 
-				string emailAddress = "";
 				for (int i = 0; i < checkedRows.Count; i++)
 				{
 					TreeNode node = (TreeNode)checkedRows[i];
@@ -415,9 +414,7 @@ namespace JalteTor.Common.SendTo.UI.WindowsApplication.Forms
 
 					if (row.EntityType == "User" && row.EmailAddress.Length > 0)
 					{
-						emailAddress = ( (EmailRecipientData.RecipientsRow)node.Tag ).EmailAddress;
-
-						addresses += ( "; " + emailAddress );
+						addresses += ( "; " + row.EmailAddress );
 					}
 					else if (row.EntityType == "UserGroup")
 					{
