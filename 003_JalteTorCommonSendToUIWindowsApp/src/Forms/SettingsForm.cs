@@ -608,7 +608,7 @@ namespace JalteTor.Common.SendTo.UI.WindowsApplication.Forms
 			this.Name = "SettingsForm";
 			this.ShowInTaskbar = false;
 			this.Text = "SendToJalteTor - Settings";
-			this.Load += new System.EventHandler(this.OptionsForm_Load);
+			this.Load += new System.EventHandler(this.SettingsForm_Load);
 			this.tabControl.ResumeLayout(false);
 			this.tabGeneral.ResumeLayout(false);
 			this.outlookAppointmentGroupBox.ResumeLayout(false);
@@ -1026,7 +1026,7 @@ namespace JalteTor.Common.SendTo.UI.WindowsApplication.Forms
 			OpenConnectionTab();
 		}
 
-		private void OptionsForm_Load(object sender, EventArgs e)
+		private void SettingsForm_Load(object sender, EventArgs e)
 		{
 			try
 			{
