@@ -690,8 +690,7 @@ namespace JalteTor.Common.SendTo.UI.WindowsApplication.Forms
 				// The panel takes the control's height so the flow layout places the test and
 				// proxy buttons just below it, while the control is stretched to the panel's
 				// width.
-				int controlHeight = this.connectionSettingsControl.Height;
-				this.connectionControlPanel.Height = controlHeight;
+				this.connectionControlPanel.Height = this.connectionSettingsControl.Height;
 				this.connectionSettingsControl.Width = this.connectionControlPanel.Width;
 				this.connectionControlPanel.Controls.Add(this.connectionSettingsControl);
 			}
