@@ -259,13 +259,13 @@ namespace JalteTor.Common.SendTo.UI.WindowsApplication.Controls
 
 			// Receives the name of the default TWAIN source; 32 characters are reserved before the
 			// call fills it.
-			StringBuilder tmpBuffer = new StringBuilder();
-			tmpBuffer.EnsureCapacity(32);
+			StringBuilder sourceName = new StringBuilder();
+			sourceName.EnsureCapacity(32);
 
 			// A failed query or an empty name hides the scan button and clears ScanDeviceFound.
 			// InitializeUI can also hide the button later, but nothing in this control shows it
 			// again.
-			if (!EZTwain.GetDefaultSourceName(tmpBuffer) || tmpBuffer.ToString().Length == 0)
+			if (!EZTwain.GetDefaultSourceName(sourceName) || sourceName.ToString().Length == 0)
 			{
 				scanButton.Visible = false;
 				scanDeviceFound = false;
