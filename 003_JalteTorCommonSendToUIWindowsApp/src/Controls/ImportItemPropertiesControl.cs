@@ -975,7 +975,7 @@ namespace JalteTor.Common.SendTo.UI.WindowsApplication.Controls
 
 			// Pages are written to a new temporary TIFF file name, which later becomes the item's
 			// path and subject.
-			string OutFile = FileUtils.GetTemporaryDocumentFileName("tif");
+			string outFile = FileUtils.GetTemporaryDocumentFileName("tif");
 
 			if (EZTwain.OpenDefaultSource())
 			{
@@ -993,7 +993,7 @@ namespace JalteTor.Common.SendTo.UI.WindowsApplication.Controls
 
 				// All acquired pages go into the one output file, and the source is closed right
 				// after the acquisition.
-				EZTwain.AcquireMultipageFile(this.Handle, OutFile);
+				EZTwain.AcquireMultipageFile(this.Handle, outFile);
 				EZTwain.CloseSource();
 			}
 			// The error code is checked whether or not the source opened; on failure EZTwain
@@ -1006,9 +1006,9 @@ namespace JalteTor.Common.SendTo.UI.WindowsApplication.Controls
 			{
 				// A scan that produced a file is added through AddFiles, which raises
 				// ImportItemsChanged and uses the temporary file name as subject.
-				if (File.Exists(OutFile))
+				if (File.Exists(outFile))
 				{
-					string[] filenames = {OutFile};
+					string[] filenames = {outFile};
 					AddFiles(filenames);
 				}
 			}
