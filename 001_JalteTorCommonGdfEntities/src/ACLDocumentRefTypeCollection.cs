@@ -60,10 +60,10 @@ namespace JalteTor.Common.Gdf.Entities
 		
         public virtual void AddRange(ACLDocumentRefTypeCollection ACLDocumentRefTypeCollection)
 		{
-			System.Collections.IEnumerator SerClass = ACLDocumentRefTypeCollection.GetEnumerator();
-			while (SerClass.MoveNext())
+			System.Collections.IEnumerator enumerator = ACLDocumentRefTypeCollection.GetEnumerator();
+			while (enumerator.MoveNext())
 			{
-				ACLDocumentRefType ACLDocumentRefType = ((ACLDocumentRefType)(SerClass.Current));
+				ACLDocumentRefType ACLDocumentRefType = ((ACLDocumentRefType)(enumerator.Current));
 				List.Add(ACLDocumentRefType);
 			}
 		}

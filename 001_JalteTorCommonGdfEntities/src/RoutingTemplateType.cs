@@ -196,10 +196,10 @@ namespace JalteTor.Common.Gdf.Entities
 		
         public virtual void AddRange(ExternalDocumentTemplateRefTypeCollection ExternalDocumentTemplateRefTypeCollection)
 		{
-			System.Collections.IEnumerator SerClass = ExternalDocumentTemplateRefTypeCollection.GetEnumerator();
-			while (SerClass.MoveNext())
+			System.Collections.IEnumerator enumerator = ExternalDocumentTemplateRefTypeCollection.GetEnumerator();
+			while (enumerator.MoveNext())
 			{
-				ExternalDocumentTemplateRefType ExternalDocumentTemplateRefType = ((ExternalDocumentTemplateRefType)(SerClass.Current));
+				ExternalDocumentTemplateRefType ExternalDocumentTemplateRefType = ((ExternalDocumentTemplateRefType)(enumerator.Current));
 				List.Add(ExternalDocumentTemplateRefType);
 			}
 		}
@@ -333,10 +333,10 @@ namespace JalteTor.Common.Gdf.Entities
 		
         public virtual void AddRange(WorkflowStepTemplateTypeCollection WorkflowStepTemplateTypeCollection)
 		{
-			System.Collections.IEnumerator SerClass = WorkflowStepTemplateTypeCollection.GetEnumerator();
-			while (SerClass.MoveNext())
+			System.Collections.IEnumerator enumerator = WorkflowStepTemplateTypeCollection.GetEnumerator();
+			while (enumerator.MoveNext())
 			{
-				WorkflowStepTemplateType WorkflowStepTemplateType = ((WorkflowStepTemplateType)(SerClass.Current));
+				WorkflowStepTemplateType WorkflowStepTemplateType = ((WorkflowStepTemplateType)(enumerator.Current));
 				List.Add(WorkflowStepTemplateType);
 			}
 		}
