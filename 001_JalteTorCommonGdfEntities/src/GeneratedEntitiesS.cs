@@ -432,7 +432,7 @@ namespace JalteTor.Common.Gdf.Entities
         {
           get
           {
-          		return (System.Object) List[index];
+          		return List[index];
           }
           set
           {
@@ -473,7 +473,7 @@ namespace JalteTor.Common.Gdf.Entities
             System.Collections.IEnumerator enumerator = ObjectCollection.GetEnumerator();
             while (enumerator.MoveNext())
             {
-            	System.Object item = (System.Object)enumerator.Current;
+            	System.Object item = enumerator.Current;
             	List.Add(item);
             }
         }
@@ -534,7 +534,7 @@ namespace JalteTor.Common.Gdf.Entities
           {
             get
             {
-              return (System.Object)this._enumerator.Current;
+              return this._enumerator.Current;
             }
           }
           
