@@ -1047,12 +1047,12 @@ namespace JalteTor.Common.SendTo.OfficeAddin
                 return;
             }
 
-            importItemParameters = importItemParameters.Trim() + String.Format(" {0}=1 {1}=1", "exitFlag", "deleteFiles");
+            importItemParameters = importItemParameters.Trim() + String.Format(" {0}=1 {1}=1", Constants.EXITFLAG_ARGUMENT, Constants.ARGUMENT_DELETEFILES);
 
             searchText = searchText.Replace("\"", string.Empty).Trim();
             if (searchText.Length > 0)
             {
-                importItemParameters += String.Format(" \"{0}={1}\"", "searchParam", searchText);
+                importItemParameters += String.Format(" \"{0}={1}\"", Constants.SEARCHTEXT_ARGUMENT, searchText);
             }
 
             if (importItemParameters.Length > (2080 - sendToJalteTorPath.Length))
@@ -1075,7 +1075,7 @@ namespace JalteTor.Common.SendTo.OfficeAddin
                     return;
                 }
                 
-                importItemParameters = String.Format("\"{0}={1}\"", "parameterfile", parametersPath);
+                importItemParameters = String.Format("\"{0}={1}\"", Constants.ARGUMENT_PARAMETERFILE, parametersPath);
             }
 
             System.Diagnostics.Process.Start(sendToJalteTorPath, importItemParameters);
