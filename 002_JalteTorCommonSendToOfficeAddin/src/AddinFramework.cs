@@ -40,8 +40,7 @@ namespace JalteTor.Common.SendTo.OfficeAddin
         public OfficeApplication(object application)
         {
             ApplicationObject = application;
-            int i = LanguageSettings.LanguageID[MsoAppLanguageID.msoLanguageIDUI];
-            culture = new CultureInfo(i);
+            culture = new CultureInfo(LanguageSettings.LanguageID[MsoAppLanguageID.msoLanguageIDUI]);
         }
         /// <summary>
         /// Name of the Office application
