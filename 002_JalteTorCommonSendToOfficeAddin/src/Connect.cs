@@ -668,8 +668,8 @@ namespace JalteTor.Common.SendTo.OfficeAddin
 
                         String dirName = Path.GetDirectoryName(path);
 
-                        String[] icsRemainingFiles = Directory.GetFiles(dirName);
-                        if (icsRemainingFiles == null || icsRemainingFiles.Length == 0)
+                        String[] remainingFiles = Directory.GetFiles(dirName);
+                        if (remainingFiles == null || remainingFiles.Length == 0)
                         {
                             Directory.Delete(dirName);
                         }
