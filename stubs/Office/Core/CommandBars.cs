@@ -116,7 +116,6 @@ namespace Microsoft.Office.Core
 		private CommandBars parent;
 		private string name;
 		private bool visible;
-		private bool enabled = true;
 		private MsoBarPosition position = MsoBarPosition.msoBarTop;
 		private int rowIndex;
 		private int left;
@@ -259,8 +258,6 @@ namespace Microsoft.Office.Core
 		private string caption = "";
 		private string tooltipText = "";
 		private string tag = "";
-		private bool visible = true;
-		private bool enabled = true;
 
 		internal CommandBarControl()
 		{
